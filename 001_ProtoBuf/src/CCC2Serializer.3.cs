@@ -1,0 +1,617 @@
+using System;
+
+public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Reads a Request envelope field by field until the reader returns a header of zero or less,
+	/// which marks the end of this message or sub-item. The instance is created lazily, so a caller
+	/// may pass null and still get a non-null Request back, even for an empty payload.
+	/// </summary>
+	private static CCC2.GS.Protocol.Request Read(CCC2.GS.Protocol.Request obj, ProtoBuf.ProtoReader source)
+	{
+		// The enum value is staged in this local and assigned only after the mapping switch. An
+		// unknown wire number throws before obj.type is touched, so the message type is never left
+		// half-updated.
+		CCC2.GS.Protocol.MessageType tmpEnumVal = default(CCC2.GS.Protocol.MessageType);
+		int key;
+		while ((key = source.ReadFieldHeader()) > 0) 
+		{
+			switch (key) 
+			{
+			case 1:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request();
+					// NoteObject registers the new instance with the reader right after
+					// construction, before any field is assigned. Every branch does this at the
+					// same point, so whichever field arrives first creates and registers the
+					// object once.
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.sequence = source.ReadInt32() ;
+				break;
+			case 2:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					// The wire carries the message type as a plain 32-bit varint and maps it by
+					// value, 1 to LOGIN up to 58 to TOGETHER_MODE. Only the listed numbers are
+					// accepted. A value such as 0 or 59 reaches the default branch and throws
+					// rather than falling back to a default type.
+					int enumVal = source.ReadInt32();
+					switch (enumVal)
+					{
+					case 1: tmpEnumVal = CCC2.GS.Protocol.MessageType.LOGIN; break;
+					case 2: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ENTER; break;
+					case 3: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_READY; break;
+					case 4: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_DOUBLEDOWN; break;
+					case 5: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_BETTING; break;
+					case 6: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_SERVER_MOVE; break;
+					case 7: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_QUIXFINISH; break;
+					case 8: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ANIMFINISH; break;
+					case 9: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ROOM_ENTER; break;
+					case 10: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIENDMATCH_INVITE; break;
+					case 11: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIENDMATCH_RESULT; break;
+					case 12: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_ENTER; break;
+					case 13: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_ADD; break;
+					case 14: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTH_PEER; break;
+					case 15: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_STATE; break;
+					case 16: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_STATE_WITH_ID; break;
+					case 17: tmpEnumVal = CCC2.GS.Protocol.MessageType.PUSH_CAR; break;
+					case 18: tmpEnumVal = CCC2.GS.Protocol.MessageType.WORLD_TOUR; break;
+					case 19: tmpEnumVal = CCC2.GS.Protocol.MessageType.USER_EQUIP_ITEMS; break;
+					case 20: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_ACTOR_RACE_INFO; break;
+					case 21: tmpEnumVal = CCC2.GS.Protocol.MessageType.MY_ACTOR_INFO; break;
+					case 22: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX; break;
+					case 23: tmpEnumVal = CCC2.GS.Protocol.MessageType.NATIONAL_FLAG_INDEX_CHANGE; break;
+					case 24: tmpEnumVal = CCC2.GS.Protocol.MessageType.PRO_LEAGUE; break;
+					case 25: tmpEnumVal = CCC2.GS.Protocol.MessageType.TRANSFER_SERVER; break;
+					case 26: tmpEnumVal = CCC2.GS.Protocol.MessageType.MODIFY_NICKNAME; break;
+					case 27: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_REQUEST; break;
+					case 28: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_REPLY; break;
+					case 29: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_UPDATE; break;
+					case 30: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_CREATE; break;
+					case 31: tmpEnumVal = CCC2.GS.Protocol.MessageType.ENTER_WAITROOM; break;
+					case 32: tmpEnumVal = CCC2.GS.Protocol.MessageType.RECONN_LOGIN; break;
+					case 33: tmpEnumVal = CCC2.GS.Protocol.MessageType.INVITE_FRIEND_INFO; break;
+					case 34: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_INVITE; break;
+					case 35: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_INVITE_RESULT; break;
+					case 36: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_REQ_ENTER; break;
+					case 37: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_RES_ENTER; break;
+					case 38: tmpEnumVal = CCC2.GS.Protocol.MessageType.INVITE_FRIEND_LIST; break;
+					case 39: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_STOP; break;
+					case 40: tmpEnumVal = CCC2.GS.Protocol.MessageType.CANCEL_STOP; break;
+					case 41: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTO_NOTICE; break;
+					case 42: tmpEnumVal = CCC2.GS.Protocol.MessageType.POSSIBLE_NOTICE; break;
+					case 43: tmpEnumVal = CCC2.GS.Protocol.MessageType.HEARTBEAT; break;
+					case 44: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_TOKEN_LIST; break;
+					case 45: tmpEnumVal = CCC2.GS.Protocol.MessageType.NICKNAME_SET; break;
+					case 46: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_ERANK; break;
+					case 47: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_CONTROL; break;
+					case 48: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_GIVE_UP; break;
+					case 49: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_OTHERMYCAR; break;
+					case 50: tmpEnumVal = CCC2.GS.Protocol.MessageType.SWITCH_UPGRADEPART; break;
+					case 51: tmpEnumVal = CCC2.GS.Protocol.MessageType.PROGRESS_STATE; break;
+					case 52: tmpEnumVal = CCC2.GS.Protocol.MessageType.GM_ACTIVE_CHANGED; break;
+					case 53: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_GAMEOPTION; break;
+					case 54: tmpEnumVal = CCC2.GS.Protocol.MessageType.EXPRESS_MSG; break;
+					case 55: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_OELSPRING; break;
+					case 56: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_HEARTBEAT; break;
+					case 57: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_GIVEUP_COUNTINUE; break;
+					case 58: tmpEnumVal = CCC2.GS.Protocol.MessageType.TOGETHER_MODE; break;
+					// Adding a MessageType member also needs a case here. Without one, any message
+					// that uses the new number fails to decode, because this switch has no
+					// pass-through.
+					default: source.ThrowEnumException(typeof(CCC2.GS.Protocol.MessageType), enumVal); break;
+					}
+					
+					obj.type = tmpEnumVal ;
+				}
+				break;
+			case 3:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					// The current sub-message is passed into Read, so a repeated field 3 merges
+					// into the existing login object instead of replacing it. The same pattern
+					// holds for every nested field below.
+					CCC2.GS.Protocol.Request.Loin val = obj.login;
+					// StartSubItem and EndSubItem bound the nested read to the length-prefixed
+					// block. Dropping either call would let the inner Read consume the parent's
+					// remaining fields.
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.Loin tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					// The null guard keeps the existing sub-object whenever the nested Read yields
+					// nothing. This merge rule is shared by all the nested fields in this method.
+					if(tmp != null) obj.login = tmp;
+				}
+				break;
+			case 4:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.Reconnect val = obj.reconn_login;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.Reconnect tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.reconn_login = tmp;
+				}
+				break;
+			case 5:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.TransferServer val = obj.transfer_server;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.TransferServer tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.transfer_server = tmp;
+				}
+				break;
+			case 6:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.MatchplayEnterWaitroom val = obj.enter_waitroom;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.MatchplayEnterWaitroom tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.enter_waitroom = tmp;
+				}
+				break;
+			case 7:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.FriendInvite val = obj.friend_invite;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.FriendInvite tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.friend_invite = tmp;
+				}
+				break;
+			case 8:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.FriendInviteResult val = obj.friend_invite_result;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.FriendInviteResult tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.friend_invite_result = tmp;
+				}
+				break;
+			case 9:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.WaitroomEnter val = obj.waitroom_enter;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.WaitroomEnter tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.waitroom_enter = tmp;
+				}
+				break;
+			case 10:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.FriendAdd val = obj.friend_add;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.FriendAdd tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.friend_add = tmp;
+				}
+				break;
+			case 11:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.AuthPeer val = obj.auth_peer;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.AuthPeer tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.auth_peer = tmp;
+				}
+				break;
+			case 12:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.UpdateState val = obj.update_state;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.UpdateState tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.update_state = tmp;
+				}
+				break;
+			case 13:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.UpdateStateWithID val = obj.update_state_withid;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.UpdateStateWithID tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.update_state_withid = tmp;
+				}
+				break;
+			case 14:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.PushCar val = obj.push_car;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.PushCar tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.push_car = tmp;
+				}
+				break;
+			case 15:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.WorldTour val = obj.world_tour;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.WorldTour tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.world_tour = tmp;
+				}
+				break;
+			case 16:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.UseEquipItem val = obj.user_equip_item;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.UseEquipItem tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.user_equip_item = tmp;
+				}
+				break;
+			case 17:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.UpdateActorRaceInfo val = obj.update_actor_race_info;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.UpdateActorRaceInfo tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.update_actor_race_info = tmp;
+				}
+				break;
+			case 18:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.MyActorInfo val = obj.my_actor_info;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.MyActorInfo tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.my_actor_info = tmp;
+				}
+				break;
+			case 19:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.GrandPrix val = obj.grand_prix;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.GrandPrix tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.grand_prix = tmp;
+				}
+				break;
+			case 20:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.NationalFlagIndexChange val = obj.national_flag_index_change;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.NationalFlagIndexChange tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.national_flag_index_change = tmp;
+				}
+				break;
+			case 21:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.ProLeague val = obj.pro_league;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.ProLeague tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.pro_league = tmp;
+				}
+				break;
+			case 22:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.AutoNotice val = obj.auto_notice;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.AutoNotice tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.auto_notice = tmp;
+				}
+				break;
+			case 23:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					CCC2.GS.Protocol.Request.PossibleNotice val = obj.possible_notice;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					CCC2.GS.Protocol.Request.PossibleNotice tmp = Read(val, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if(tmp != null) obj.possible_notice = tmp;
+				}
+				break;
+			// Unrecognised field numbers are kept as extension data rather than skipped. A message
+			// from a newer peer therefore survives a read/write round trip with its extra fields
+			// intact.
+			default:
+				if(obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				source.AppendExtensionData(obj);
+				break;
+			}
+		}
+		// An empty envelope, where the first header already ends the loop, still produces a
+		// registered, default Request rather than null.
+		if(obj == null)
+		{
+			obj = new CCC2.GS.Protocol.Request();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes AuthPeer. Only the exact type is accepted, and subclasses are rejected up front so
+	/// fields they add cannot be silently dropped.
+	/// </summary>
+	private static void Write(CCC2.GS.Protocol.Request.AuthPeer obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (((object)obj).GetType() != typeof(CCC2.GS.Protocol.Request.AuthPeer)) ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.AuthPeer), ((object)obj).GetType());
+		// game_session_id is always written as field 1, even when it is 0. The read side therefore
+		// always sees an explicit value rather than an omitted default.
+		long num = obj.game_session_id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+		// Preserved unknown fields go after the known ones, so they round-trip as they were read.
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads AuthPeer. A repeated field 1 overwrites the earlier value, so the last occurrence
+	/// wins.
+	/// </summary>
+	private static CCC2.GS.Protocol.Request.AuthPeer Read(CCC2.GS.Protocol.Request.AuthPeer obj, ProtoBuf.ProtoReader source)
+	{
+		int key;
+		while ((key = source.ReadFieldHeader()) > 0) 
+		{
+			switch (key) 
+			{
+			case 1:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AuthPeer();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				// ReadInt64 matches the WriteInt64 on the write side. Reading this field as 32-bit
+				// would break session ids above int range.
+				obj.game_session_id = source.ReadInt64() ;
+				break;
+			default:
+				if(obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AuthPeer();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				source.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null)
+		{
+			obj = new CCC2.GS.Protocol.Request.AuthPeer();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes AutoNotice, with fields 1 to 6 in ascending order followed by extension data.
+	/// </summary>
+	private static void Write(CCC2.GS.Protocol.Request.AutoNotice obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (((object)obj).GetType() != typeof(CCC2.GS.Protocol.Request.AutoNotice)) ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.AutoNotice), ((object)obj).GetType());
+		string val = obj.nickname;
+		// A null nickname omits field 1 entirely. Reading that message back leaves nickname at the
+		// value it already had, or the constructor default on a fresh object.
+		if (val != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(val, dest);
+		}
+		// The integer fields are written unconditionally, including zeros. A zero therefore
+		// travels as an explicit value and never relies on the reader's default.
+		int num = obj.noticetype;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		int num2 = obj.useitemid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		int num3 = obj.objid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+		int num4 = obj.obj_grade;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+		int num5 = obj.winstack;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+	/// <summary>
+	/// Reads AutoNotice. This is the same lazy-creation and merge pattern as Request, so fields
+	/// absent from the stream keep their prior values when an existing object is passed in.
+	/// </summary>
+	private static CCC2.GS.Protocol.Request.AutoNotice Read(CCC2.GS.Protocol.Request.AutoNotice obj, ProtoBuf.ProtoReader source)
+	{
+		int key;
+		while ((key = source.ReadFieldHeader()) > 0) 
+		{
+			switch (key) 
+			{
+			case 1:
+				{
+					if (obj == null)
+					{
+						obj = new CCC2.GS.Protocol.Request.AutoNotice();
+						ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					string tmp = source.ReadString() ;
+					// The null check means a missing string never clears a nickname that is
+					// already set.
+					if(tmp != null) obj.nickname = tmp ;
+				}
+				break;
+			case 2:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.noticetype = source.ReadInt32() ;
+				break;
+			case 3:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.useitemid = source.ReadInt32() ;
+				break;
+			case 4:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.objid = source.ReadInt32() ;
+				break;
+			case 5:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.obj_grade = source.ReadInt32() ;
+				break;
+			case 6:
+				if (obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.winstack = source.ReadInt32() ;
+				break;
+			default:
+				if(obj == null)
+				{
+					obj = new CCC2.GS.Protocol.Request.AutoNotice();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				source.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if(obj == null)
+		{
+			obj = new CCC2.GS.Protocol.Request.AutoNotice();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes FriendAdd. The exact-type check matches the other writers. hope_friend_game_id is
+	/// always emitted as a 64-bit varint on field 1, with zero included.
+	/// </summary>
+	private static void Write(CCC2.GS.Protocol.Request.FriendAdd obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (((object)obj).GetType() != typeof(CCC2.GS.Protocol.Request.FriendAdd)) ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.FriendAdd), ((object)obj).GetType());
+		long num = obj.hope_friend_game_id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+}

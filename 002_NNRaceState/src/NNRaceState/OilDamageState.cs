@@ -1,0 +1,84 @@
+namespace NNRaceState
+{
+	public class OilDamageState : NNRaceState.BaseState
+	{
+		private NNRaceParameter.NNAbilityParam CrashSpeedFactor
+		{
+			get
+			{
+				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_CrashSpeedFactor);
+			}
+		}
+		
+		private NNBase.Security.NNSecure_float mCurOil;
+		
+		private NNBase.Security.NNSecure_bool mIsStun;
+		
+		private readonly float m_MinOilGauge;
+		
+		public OilDamageState(bool enable, int stateType, params object[] args) : base(enable, stateType, args)
+		{
+			this.mCurOil = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_CurOil;
+			this.mIsStun = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsStun;
+			// The oil floor is 10 only when both vdf and vgh are set. Otherwise oil can drop to 0.
+			this.m_MinOilGauge = ((!this.mDynamicID.vdf || !NNBase.Singleton<NNRaceTargetData>.zuu.vgb.vgh) ? 0f : 10f);
+		}
+		
+		protected override bool CanEnter()
+		{
+			// Entry requires vdg, the same test NitroState uses for not airborne.
+			return base.CanEnter() && this.mDynamicID.vdg;
+		}
+		
+		public override void Activate(params object[] args)
+		{
+			base.Activate(args);
+			if (!this.mIsStun.ieq())
+			{
+				// A stunned car takes no damage, and damage of 0 or less is ignored. Example: 20 *
+				// 0.5 = 10, so oil 15 with a floor of 10 ends at 10.
+				float damage = StaticCaches.FloatConverter.twd(args[0]) * this.CrashSpeedFactor.cgt();
+				if (damage > 0f)
+				{
+					float oil = this.mCurOil.ieo();
+					oil = UnityEngine.Mathf.Max(oil - damage, this.m_MinOilGauge);
+					this.mCurOil.__nab897fbdedfa502b2d839b6a(oil);
+				}
+			}
+			// This is a one-shot state and turns off right after applying the damage.
+			this.ddn(false);
+		}
+		
+		protected override void __nffe679bb831c95b67dc17819(float deltaTime)
+		{
+		}
+		
+		protected override void CheckStop(float deltaTime)
+		{
+		}
+		
+		public override void Reset()
+		{
+			base.Reset();
+		}
+		
+		public override void __nbeead77994cf573341ec17b5(NNRaceDefines.StateEvent.ID eventId, params object[] args)
+		{
+			base.__nbeead77994cf573341ec17b5(eventId, args);
+			if (eventId == NNRaceDefines.StateEvent.ID.Damage)
+			{
+				// Multi mode never changes oil here, and zero damage never activates the state.
+				if (!NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Multi))
+				{
+					float damage = StaticCaches.FloatConverter.twd(args[0]);
+					if (damage != 0f)
+					{
+						object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+						activateArgs[0] = damage;
+						this.Activate(activateArgs);
+					}
+				}
+			}
+		}
+	}
+}
