@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using NNConstant;
 using NNBase;
 using EvriRen.ContentsEvent;
 

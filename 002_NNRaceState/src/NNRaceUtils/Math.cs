@@ -1,6 +1,7 @@
 using UnityEngine;
 using NNRaceDefines;
 using NNRaceDefines.Game;
+using Game = NNRaceDefines.Game;
 
 namespace NNRaceUtils
 {
@@ -15,7 +16,7 @@ namespace NNRaceUtils
 				return Game.Sign.Zero;
 			}
 			
-			return ((value > 0.0f) ? Game.Sign.Positive : Game.Sign.Negative);
+			return ((value > 0.0f) ? Game.Sign.Plus : Game.Sign.Minus);
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using NxGame;
-using NxGameDefine;
 
 namespace NxGameAchievementSystemDefines
 {

@@ -1,4 +1,3 @@
-using NxApp;
 
 namespace NxStringCodeDefines
 {

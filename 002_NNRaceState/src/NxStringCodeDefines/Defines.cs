@@ -1,5 +1,4 @@
 using UnityEngine;
-using MessageType;
 
 namespace NxStringCodeDefines
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using NxApp.DMD.ServerControl;
 
 namespace EvriRen.ServerControl
 {

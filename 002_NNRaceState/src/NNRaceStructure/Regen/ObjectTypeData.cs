@@ -1,6 +1,4 @@
 using UnityEngine;
-using NxGame;
-using NxGameDefine;
 
 namespace NNRaceStructure.Regen
 {

@@ -1,4 +1,3 @@
-using NxGameDefine;
 using UnityEngine;
 
 namespace NxSTD.StoryMode

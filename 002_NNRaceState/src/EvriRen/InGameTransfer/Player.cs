@@ -1,0 +1,4 @@
+namespace EvriRen.InGameTransfer
+{
+	public class Player { }
+}

@@ -1,0 +1,6 @@
+namespace NNGameBase.EveryFenreto.PluginRequestData
+{
+	public class NNInviteFriendData { }
+
+	public class NNSendMessageData { }
+}

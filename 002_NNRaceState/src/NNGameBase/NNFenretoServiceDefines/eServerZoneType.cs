@@ -1,0 +1,4 @@
+namespace NNGameBase.NNFenretoServiceDefines
+{
+	public enum eServerZoneType { }
+}

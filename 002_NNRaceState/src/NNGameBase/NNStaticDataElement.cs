@@ -1,0 +1,4 @@
+namespace NNGameBase
+{
+	public class NNStaticDataElement { }
+}

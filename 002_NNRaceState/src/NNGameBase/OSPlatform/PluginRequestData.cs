@@ -1,0 +1,4 @@
+namespace NNGameBase.OSPlatform.PluginRequestData
+{
+	public class NNSystemAlertDialogData { }
+}

@@ -1,0 +1,10 @@
+namespace NNGameBase.SocialPlatform.PluginRequestData
+{
+	public class NNInviteFriendData { }
+
+	public class NNSendMessageData { }
+
+	public class NNSendSMSData { }
+
+	public class NNSendGameScore { }
+}

@@ -1,0 +1,8 @@
+namespace NNRaceEnvironmentStructure
+{
+	public class Sky { }
+
+	public class Background { }
+
+	public class DayNight { }
+}

@@ -1,0 +1,4 @@
+namespace NNRaceStructure.Bullet
+{
+	public class BulletDamageData { }
+}

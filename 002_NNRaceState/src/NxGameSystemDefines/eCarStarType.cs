@@ -1,0 +1,4 @@
+namespace NxGameSystemDefines
+{
+	public enum eCarStarType { }
+}
