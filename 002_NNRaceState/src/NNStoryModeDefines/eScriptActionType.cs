@@ -1,0 +1,4 @@
+namespace NNStoryModeDefines
+{
+	public enum eScriptActionType { }
+}

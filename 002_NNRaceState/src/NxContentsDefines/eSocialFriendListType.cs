@@ -1,0 +1,9 @@
+namespace NxContentsDefines
+{
+	public enum eSocialFriendListType
+	{
+		GameFriendRcvReq,
+		GameFriendRecommend,
+		PlatformGameFriend,
+	}
+}
