@@ -1,6 +1,9 @@
 using UnityEngine;
 using NNRaceDefines;
+using Game = NNRaceDefines.Game;
+using StateEvent = NNRaceDefines.StateEvent;
 using NNRaceStructure;
+using Boss = NNRaceStructure.Boss;
 using NNRaceUtils;
 
 namespace NNRaceState

@@ -1,5 +1,7 @@
 using UnityEngine;
 using NNRaceDefines;
+using Game = NNRaceDefines.Game;
+using StateEvent = NNRaceDefines.StateEvent;
 
 namespace NNRaceState
 {

@@ -1,5 +1,6 @@
 using UnityEngine;
 using NNRaceDefines;
+using StateEvent = NNRaceDefines.StateEvent;
 
 namespace NNRaceState
 {

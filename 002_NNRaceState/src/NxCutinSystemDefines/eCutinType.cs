@@ -1,0 +1,7 @@
+namespace NxCutinSystemDefines
+{
+	public enum eCutinType
+	{
+		Appear
+	}
+}
