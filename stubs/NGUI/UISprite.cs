@@ -1,0 +1,9 @@
+// Stand-in for NGUI's UISprite: keeps the atlas (by name, with its reference atlas) and the sprite it shows.
+using UnityEngine;
+
+public class UISprite : MonoBehaviour
+{
+	public string atlasName;
+	public string atlasRefName;
+	public string spriteName;
+}
