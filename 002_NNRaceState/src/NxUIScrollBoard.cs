@@ -48,6 +48,16 @@ public class NxUIScrollBoard : NNMonoBehaviour
         m_Collider.center = new Vector3( 0 , ( height + m_Padding ) * -0.05f , 0.0f );
     }
 
+    void OnEnable()
+    {
+        AddListener();
+    }
+
+    void OnDisable()
+    {
+        RemoveListener();
+    }
+
     void OnClick()
     {
         NxGameEvent.Lobby.UIHide();

@@ -260,6 +260,7 @@ public class NxUIScrollList : NxUIScrollListElement
                                                                "position" , GetItemPosion( controller.itemIndex , true ) ,
                                                                "time" , 0.5f ) );
         m_ActiveUnitList.Add( controller );
+        UpdatePanel();
 
         if( m_DraggablePanel.IsValid() == true )
             m_DraggablePanel.Press( false );
