@@ -38,70 +38,70 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
 					// The wire carries the message type as a plain 32-bit varint and maps it by
-					// value, 1 to LOGIN up to 58 to TOGETHER_MODE. Only the listed numbers are
+					// value, 1 to LOGIN up to 58 to POSSIBLE_NOTICE. Only the listed numbers are
 					// accepted. A value such as 0 or 59 reaches the default branch and throws
 					// rather than falling back to a default type.
 					int enumVal = source.ReadInt32();
 					switch (enumVal)
 					{
 					case 1: tmpEnumVal = CCC2.GS.Protocol.MessageType.LOGIN; break;
-					case 2: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ENTER; break;
-					case 3: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_READY; break;
-					case 4: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_DOUBLEDOWN; break;
-					case 5: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_BETTING; break;
-					case 6: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_SERVER_MOVE; break;
-					case 7: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_QUIXFINISH; break;
-					case 8: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ANIMFINISH; break;
-					case 9: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_ROOM_ENTER; break;
-					case 10: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIENDMATCH_INVITE; break;
-					case 11: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIENDMATCH_RESULT; break;
-					case 12: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_ENTER; break;
-					case 13: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_ADD; break;
-					case 14: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTH_PEER; break;
-					case 15: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_STATE; break;
-					case 16: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_STATE_WITH_ID; break;
-					case 17: tmpEnumVal = CCC2.GS.Protocol.MessageType.PUSH_CAR; break;
-					case 18: tmpEnumVal = CCC2.GS.Protocol.MessageType.WORLD_TOUR; break;
-					case 19: tmpEnumVal = CCC2.GS.Protocol.MessageType.USER_EQUIP_ITEMS; break;
-					case 20: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_ACTOR_RACE_INFO; break;
-					case 21: tmpEnumVal = CCC2.GS.Protocol.MessageType.MY_ACTOR_INFO; break;
-					case 22: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX; break;
-					case 23: tmpEnumVal = CCC2.GS.Protocol.MessageType.NATIONAL_FLAG_INDEX_CHANGE; break;
-					case 24: tmpEnumVal = CCC2.GS.Protocol.MessageType.PRO_LEAGUE; break;
-					case 25: tmpEnumVal = CCC2.GS.Protocol.MessageType.TRANSFER_SERVER; break;
-					case 26: tmpEnumVal = CCC2.GS.Protocol.MessageType.MODIFY_NICKNAME; break;
-					case 27: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_REQUEST; break;
-					case 28: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_REPLY; break;
-					case 29: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_UPDATE; break;
-					case 30: tmpEnumVal = CCC2.GS.Protocol.MessageType.ORGANIZE_CREATE; break;
-					case 31: tmpEnumVal = CCC2.GS.Protocol.MessageType.ENTER_WAITROOM; break;
-					case 32: tmpEnumVal = CCC2.GS.Protocol.MessageType.RECONN_LOGIN; break;
-					case 33: tmpEnumVal = CCC2.GS.Protocol.MessageType.INVITE_FRIEND_INFO; break;
-					case 34: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_INVITE; break;
-					case 35: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_INVITE_RESULT; break;
-					case 36: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_REQ_ENTER; break;
-					case 37: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_GAME_RES_ENTER; break;
-					case 38: tmpEnumVal = CCC2.GS.Protocol.MessageType.INVITE_FRIEND_LIST; break;
-					case 39: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_STOP; break;
-					case 40: tmpEnumVal = CCC2.GS.Protocol.MessageType.CANCEL_STOP; break;
-					case 41: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTO_NOTICE; break;
-					case 42: tmpEnumVal = CCC2.GS.Protocol.MessageType.POSSIBLE_NOTICE; break;
-					case 43: tmpEnumVal = CCC2.GS.Protocol.MessageType.HEARTBEAT; break;
-					case 44: tmpEnumVal = CCC2.GS.Protocol.MessageType.CASH_TOKEN_LIST; break;
-					case 45: tmpEnumVal = CCC2.GS.Protocol.MessageType.NICKNAME_SET; break;
-					case 46: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_ERANK; break;
-					case 47: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_CONTROL; break;
-					case 48: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_GIVE_UP; break;
-					case 49: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_OTHERMYCAR; break;
-					case 50: tmpEnumVal = CCC2.GS.Protocol.MessageType.SWITCH_UPGRADEPART; break;
-					case 51: tmpEnumVal = CCC2.GS.Protocol.MessageType.PROGRESS_STATE; break;
-					case 52: tmpEnumVal = CCC2.GS.Protocol.MessageType.GM_ACTIVE_CHANGED; break;
-					case 53: tmpEnumVal = CCC2.GS.Protocol.MessageType.REQ_GAMEOPTION; break;
-					case 54: tmpEnumVal = CCC2.GS.Protocol.MessageType.EXPRESS_MSG; break;
-					case 55: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_OELSPRING; break;
-					case 56: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_HEARTBEAT; break;
-					case 57: tmpEnumVal = CCC2.GS.Protocol.MessageType.GRAND_PRIX_GIVEUP_COUNTINUE; break;
-					case 58: tmpEnumVal = CCC2.GS.Protocol.MessageType.TOGETHER_MODE; break;
+					case 2: tmpEnumVal = CCC2.GS.Protocol.MessageType.MATCH_PLAY; break;
+					case 3: tmpEnumVal = CCC2.GS.Protocol.MessageType.MATCH_PING_CHECK; break;
+					case 4: tmpEnumVal = CCC2.GS.Protocol.MessageType.UDP_CONNECT_REQUEST; break;
+					case 5: tmpEnumVal = CCC2.GS.Protocol.MessageType.UDP_CONNECT; break;
+					case 6: tmpEnumVal = CCC2.GS.Protocol.MessageType.LOADING; break;
+					case 7: tmpEnumVal = CCC2.GS.Protocol.MessageType.LOADING_COMPLETE; break;
+					case 8: tmpEnumVal = CCC2.GS.Protocol.MessageType.START_GAME; break;
+					case 9: tmpEnumVal = CCC2.GS.Protocol.MessageType.KEEP_ALIVE; break;
+					case 10: tmpEnumVal = CCC2.GS.Protocol.MessageType.LEAVEGAME; break;
+					case 11: tmpEnumVal = CCC2.GS.Protocol.MessageType.CLIENT_BYE; break;
+					case 12: tmpEnumVal = CCC2.GS.Protocol.MessageType.USE_EQUIP_ITEM; break;
+					case 13: tmpEnumVal = CCC2.GS.Protocol.MessageType.RECONNECT; break;
+					case 14: tmpEnumVal = CCC2.GS.Protocol.MessageType.RELOADING; break;
+					case 15: tmpEnumVal = CCC2.GS.Protocol.MessageType.CONTINUEPLAY_DIRECT; break;
+					case 16: tmpEnumVal = CCC2.GS.Protocol.MessageType.LOADING_RESULT; break;
+					case 17: tmpEnumVal = CCC2.GS.Protocol.MessageType.SET_OFFLINE; break;
+					case 18: tmpEnumVal = CCC2.GS.Protocol.MessageType.BEGIN_SIGNAL; break;
+					case 19: tmpEnumVal = CCC2.GS.Protocol.MessageType.SET_BOT_PLAYER; break;
+					case 20: tmpEnumVal = CCC2.GS.Protocol.MessageType.CLEAR_BOT_PLAYER; break;
+					case 21: tmpEnumVal = CCC2.GS.Protocol.MessageType.TRANSFER_SERVER; break;
+					case 22: tmpEnumVal = CCC2.GS.Protocol.MessageType.MATCHPLAY_RESULT; break;
+					case 23: tmpEnumVal = CCC2.GS.Protocol.MessageType.MATCHPLAY_ENTER_WAITROOM; break;
+					case 24: tmpEnumVal = CCC2.GS.Protocol.MessageType.MATCHPLAY_START; break;
+					case 25: tmpEnumVal = CCC2.GS.Protocol.MessageType.LATENCY_INFO; break;
+					case 26: tmpEnumVal = CCC2.GS.Protocol.MessageType.READY_FAIL; break;
+					case 27: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTOMATCHING_CANCEL; break;
+					case 28: tmpEnumVal = CCC2.GS.Protocol.MessageType.MAKE_WAITINGROOM; break;
+					case 29: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_LOGINLIST; break;
+					case 30: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_INVITE; break;
+					case 31: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT; break;
+					case 32: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_REQ; break;
+					case 33: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_RESPONSE; break;
+					case 34: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_ADD; break;
+					case 35: tmpEnumVal = CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_ACK; break;
+					case 36: tmpEnumVal = CCC2.GS.Protocol.MessageType.MAKE_WAITROOM_RESULT; break;
+					case 37: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_GAMESTART; break;
+					case 38: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_ENTER_USER; break;
+					case 39: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_ENTER; break;
+					case 40: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_INFO; break;
+					case 41: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE; break;
+					case 42: tmpEnumVal = CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE_USER; break;
+					case 43: tmpEnumVal = CCC2.GS.Protocol.MessageType.PUSH_CAR; break;
+					case 44: tmpEnumVal = CCC2.GS.Protocol.MessageType.AUTH_PEER; break;
+					case 45: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATE_STATE; break;
+					case 46: tmpEnumVal = CCC2.GS.Protocol.MessageType.PING; break;
+					case 47: tmpEnumVal = CCC2.GS.Protocol.MessageType.UPDATESTATE_WITHID; break;
+					case 48: tmpEnumVal = CCC2.GS.Protocol.MessageType.WORLD_TOUR_CANCEL; break;
+					case 49: tmpEnumVal = CCC2.GS.Protocol.MessageType.WORLD_TOUR; break;
+					case 50: tmpEnumVal = CCC2.GS.Protocol.MessageType.ACTOR_INFO; break;
+					case 51: tmpEnumVal = CCC2.GS.Protocol.MessageType.BOT_MATCHING_REASON; break;
+					case 52: tmpEnumVal = CCC2.GS.Protocol.MessageType.NATIONAL_FALG_CHANGE; break;
+					case 53: tmpEnumVal = CCC2.GS.Protocol.MessageType.UDP_CONNECT_FAIL; break;
+					case 54: tmpEnumVal = CCC2.GS.Protocol.MessageType.PRO_LEAGUE; break;
+					case 55: tmpEnumVal = CCC2.GS.Protocol.MessageType.PRO_LEAGUE_CANCEL; break;
+					case 56: tmpEnumVal = CCC2.GS.Protocol.MessageType.USER_NOTICE; break;
+					case 57: tmpEnumVal = CCC2.GS.Protocol.MessageType.MANAGE_NOTICE; break;
+					case 58: tmpEnumVal = CCC2.GS.Protocol.MessageType.POSSIBLE_NOTICE; break;
 					// Adding a MessageType member also needs a case here. Without one, any message
 					// that uses the new number fails to decode, because this switch has no
 					// pass-through.

@@ -20,180 +20,180 @@ ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
 // wire format unchanged. A member added to the enum without a case here never serializes; it
 // reaches the default branch and throws.
 switch(value.type){
-case CCC2.GS.Protocol.MessageType.SUCCESS:
-// The wire numbers run 1 to 58 in declaration order. For example, ERROR is sent as 2 and
-// ENTER_WAITROOM_RESULT as 58.
+case CCC2.GS.Protocol.MessageType.LOGIN:
+// The wire numbers run 1 to 58 in declaration order. For example, MATCH_PLAY is sent as 2 and
+// POSSIBLE_NOTICE as 58.
 ProtoWriter.WriteInt32(1,writer);
 break;
-case CCC2.GS.Protocol.MessageType.ERROR:
+case CCC2.GS.Protocol.MessageType.MATCH_PLAY:
 ProtoWriter.WriteInt32(2,writer);
 break;
-case CCC2.GS.Protocol.MessageType.LOGIN:
+case CCC2.GS.Protocol.MessageType.MATCH_PING_CHECK:
 ProtoWriter.WriteInt32(3,writer);
 break;
-case CCC2.GS.Protocol.MessageType.LOGIN_RESULT:
+case CCC2.GS.Protocol.MessageType.UDP_CONNECT_REQUEST:
 ProtoWriter.WriteInt32(4,writer);
 break;
-case CCC2.GS.Protocol.MessageType.JOIN_WAITROOM:
+case CCC2.GS.Protocol.MessageType.UDP_CONNECT:
 ProtoWriter.WriteInt32(5,writer);
 break;
-case CCC2.GS.Protocol.MessageType.JOIN_WAITROOM_RESULT:
+case CCC2.GS.Protocol.MessageType.LOADING:
 ProtoWriter.WriteInt32(6,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_INFO:
+case CCC2.GS.Protocol.MessageType.LOADING_COMPLETE:
 ProtoWriter.WriteInt32(7,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_USER_INFO:
+case CCC2.GS.Protocol.MessageType.START_GAME:
 ProtoWriter.WriteInt32(8,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_ENTER_USER:
+case CCC2.GS.Protocol.MessageType.KEEP_ALIVE:
 ProtoWriter.WriteInt32(9,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_ENTER_RESULT:
+case CCC2.GS.Protocol.MessageType.LEAVEGAME:
 ProtoWriter.WriteInt32(10,writer);
 break;
-case CCC2.GS.Protocol.MessageType.START_PLAY:
+case CCC2.GS.Protocol.MessageType.CLIENT_BYE:
 ProtoWriter.WriteInt32(11,writer);
 break;
-case CCC2.GS.Protocol.MessageType.START_MAP:
+case CCC2.GS.Protocol.MessageType.USE_EQUIP_ITEM:
 ProtoWriter.WriteInt32(12,writer);
 break;
-case CCC2.GS.Protocol.MessageType.START_MASE_MAP:
+case CCC2.GS.Protocol.MessageType.RECONNECT:
 ProtoWriter.WriteInt32(13,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_READY:
+case CCC2.GS.Protocol.MessageType.RELOADING:
 ProtoWriter.WriteInt32(14,writer);
 break;
-case CCC2.GS.Protocol.MessageType.UDP_CONNECT_REQUEST:
+case CCC2.GS.Protocol.MessageType.CONTINUEPLAY_DIRECT:
 ProtoWriter.WriteInt32(15,writer);
 break;
-case CCC2.GS.Protocol.MessageType.GAME_LOADING:
+case CCC2.GS.Protocol.MessageType.LOADING_RESULT:
 ProtoWriter.WriteInt32(16,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PUSH_USER_LIST:
+case CCC2.GS.Protocol.MessageType.SET_OFFLINE:
 ProtoWriter.WriteInt32(17,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PUSH_START_GAME:
+case CCC2.GS.Protocol.MessageType.BEGIN_SIGNAL:
 ProtoWriter.WriteInt32(18,writer);
 break;
-case CCC2.GS.Protocol.MessageType.REQ_PUSH_START_GAME:
+case CCC2.GS.Protocol.MessageType.SET_BOT_PLAYER:
 ProtoWriter.WriteInt32(19,writer);
 break;
-case CCC2.GS.Protocol.MessageType.MATCHPLAY_RESULT_PROLOGUE:
+case CCC2.GS.Protocol.MessageType.CLEAR_BOT_PLAYER:
 ProtoWriter.WriteInt32(20,writer);
 break;
-case CCC2.GS.Protocol.MessageType.MATCHPLAY_RESULT:
+case CCC2.GS.Protocol.MessageType.TRANSFER_SERVER:
 ProtoWriter.WriteInt32(21,writer);
 break;
-case CCC2.GS.Protocol.MessageType.CONTINUE_PLAY:
+case CCC2.GS.Protocol.MessageType.MATCHPLAY_RESULT:
 ProtoWriter.WriteInt32(22,writer);
 break;
-case CCC2.GS.Protocol.MessageType.CONTINUE_PLAY_DIRECT:
+case CCC2.GS.Protocol.MessageType.MATCHPLAY_ENTER_WAITROOM:
 ProtoWriter.WriteInt32(23,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PREV_ROUTE:
+case CCC2.GS.Protocol.MessageType.MATCHPLAY_START:
 ProtoWriter.WriteInt32(24,writer);
 break;
-case CCC2.GS.Protocol.MessageType.USE_EQUIP:
+case CCC2.GS.Protocol.MessageType.LATENCY_INFO:
 ProtoWriter.WriteInt32(25,writer);
 break;
-case CCC2.GS.Protocol.MessageType.USE_EQUIP_RESULT:
+case CCC2.GS.Protocol.MessageType.READY_FAIL:
 ProtoWriter.WriteInt32(26,writer);
 break;
-case CCC2.GS.Protocol.MessageType.SET_OFFLINE:
+case CCC2.GS.Protocol.MessageType.AUTOMATCHING_CANCEL:
 ProtoWriter.WriteInt32(27,writer);
 break;
-case CCC2.GS.Protocol.MessageType.SET_BOT_PLAYER:
+case CCC2.GS.Protocol.MessageType.MAKE_WAITINGROOM:
 ProtoWriter.WriteInt32(28,writer);
 break;
-case CCC2.GS.Protocol.MessageType.CLEAR_BOT_PLAYER:
+case CCC2.GS.Protocol.MessageType.FRIEND_LOGINLIST:
 ProtoWriter.WriteInt32(29,writer);
 break;
-case CCC2.GS.Protocol.MessageType.USER_INDEX_CHANGE:
+case CCC2.GS.Protocol.MessageType.FRIEND_INVITE:
 ProtoWriter.WriteInt32(30,writer);
 break;
-case CCC2.GS.Protocol.MessageType.ORDER_CHANGE:
+case CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT:
 ProtoWriter.WriteInt32(31,writer);
 break;
-case CCC2.GS.Protocol.MessageType.KNOCK_OUT:
+case CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_REQ:
 ProtoWriter.WriteInt32(32,writer);
 break;
-case CCC2.GS.Protocol.MessageType.TRANSFER_SERVER:
+case CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_RESPONSE:
 ProtoWriter.WriteInt32(33,writer);
 break;
-case CCC2.GS.Protocol.MessageType.MATCHING_CANCEL:
+case CCC2.GS.Protocol.MessageType.FRIEND_ADD:
 ProtoWriter.WriteInt32(34,writer);
 break;
-case CCC2.GS.Protocol.MessageType.LATENCYINFO:
+case CCC2.GS.Protocol.MessageType.FRIEND_INVITE_RESULT_ACK:
 ProtoWriter.WriteInt32(35,writer);
 break;
-case CCC2.GS.Protocol.MessageType.RECONNECT_LOGIN:
+case CCC2.GS.Protocol.MessageType.MAKE_WAITROOM_RESULT:
 ProtoWriter.WriteInt32(36,writer);
 break;
-case CCC2.GS.Protocol.MessageType.RECONNECT_LOGIN_RESULT:
+case CCC2.GS.Protocol.MessageType.WAITROOM_GAMESTART:
 ProtoWriter.WriteInt32(37,writer);
 break;
-case CCC2.GS.Protocol.MessageType.BOT_MATCHING_REASON:
+case CCC2.GS.Protocol.MessageType.WAITROOM_ENTER_USER:
 ProtoWriter.WriteInt32(38,writer);
 break;
-case CCC2.GS.Protocol.MessageType.FRIEND_LOGINLIST:
+case CCC2.GS.Protocol.MessageType.WAITROOM_ENTER:
 ProtoWriter.WriteInt32(39,writer);
 break;
-case CCC2.GS.Protocol.MessageType.FRIEND_INVITE:
+case CCC2.GS.Protocol.MessageType.WAITROOM_INFO:
 ProtoWriter.WriteInt32(40,writer);
 break;
-case CCC2.GS.Protocol.MessageType.FREIND_INVITE_RESULT:
+case CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE:
 ProtoWriter.WriteInt32(41,writer);
 break;
-case CCC2.GS.Protocol.MessageType.FREIND_INVITE_RESULT_RESPONSE:
+case CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE_USER:
 ProtoWriter.WriteInt32(42,writer);
 break;
-case CCC2.GS.Protocol.MessageType.FREIND_INVITE_RESULT_ACK:
+case CCC2.GS.Protocol.MessageType.PUSH_CAR:
 ProtoWriter.WriteInt32(43,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_SET:
+case CCC2.GS.Protocol.MessageType.AUTH_PEER:
 ProtoWriter.WriteInt32(44,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_CREATE:
+case CCC2.GS.Protocol.MessageType.UPDATE_STATE:
 ProtoWriter.WriteInt32(45,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_AUTOMATCHING:
+case CCC2.GS.Protocol.MessageType.PING:
 ProtoWriter.WriteInt32(46,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_INFO:
+case CCC2.GS.Protocol.MessageType.UPDATESTATE_WITHID:
 ProtoWriter.WriteInt32(47,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_JOIN:
+case CCC2.GS.Protocol.MessageType.WORLD_TOUR_CANCEL:
 ProtoWriter.WriteInt32(48,writer);
 break;
-case CCC2.GS.Protocol.MessageType.MAKE_WAITROOM:
+case CCC2.GS.Protocol.MessageType.WORLD_TOUR:
 ProtoWriter.WriteInt32(49,writer);
 break;
-case CCC2.GS.Protocol.MessageType.MAKE_WAITROOM_RESULT:
+case CCC2.GS.Protocol.MessageType.ACTOR_INFO:
 ProtoWriter.WriteInt32(50,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_LEAVE:
+case CCC2.GS.Protocol.MessageType.BOT_MATCHING_REASON:
 ProtoWriter.WriteInt32(51,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PARTY_LEAVE_MEMBER:
+case CCC2.GS.Protocol.MessageType.NATIONAL_FALG_CHANGE:
 ProtoWriter.WriteInt32(52,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE:
+case CCC2.GS.Protocol.MessageType.UDP_CONNECT_FAIL:
 ProtoWriter.WriteInt32(53,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WAITROOM_LEAVE_USER:
+case CCC2.GS.Protocol.MessageType.PRO_LEAGUE:
 ProtoWriter.WriteInt32(54,writer);
 break;
-case CCC2.GS.Protocol.MessageType.WORLDTOUR_MATCHING_CANCEL:
+case CCC2.GS.Protocol.MessageType.PRO_LEAGUE_CANCEL:
 ProtoWriter.WriteInt32(55,writer);
 break;
-case CCC2.GS.Protocol.MessageType.PUSH_CAR:
+case CCC2.GS.Protocol.MessageType.USER_NOTICE:
 ProtoWriter.WriteInt32(56,writer);
 break;
-case CCC2.GS.Protocol.MessageType.UPDATE_ACTOR_RACE_INFO:
+case CCC2.GS.Protocol.MessageType.MANAGE_NOTICE:
 ProtoWriter.WriteInt32(57,writer);
 break;
-case CCC2.GS.Protocol.MessageType.ENTER_WAITROOM_RESULT:
+case CCC2.GS.Protocol.MessageType.POSSIBLE_NOTICE:
 ProtoWriter.WriteInt32(58,writer);
 break;
 default:
@@ -203,12 +203,12 @@ ProtoWriter.ThrowEnumException(writer,value.type);
 break;
 }
 // A null payload omits its field entirely, so any mix of payloads, or none, may be sent. Nothing
-// here ties a payload to value.type: a LOGIN_RESULT message with no login_result, or one carrying
+// here ties a payload to value.type: a LOGIN message with no login_result, or one carrying
 // several payloads, is written as is.
 if(value.login_result!=null){
 // Payload field numbers run from 3 to 36 in ascending order, which keeps the output in canonical
 // field order. They are independent of the MessageType wire numbers; for example, error is field
-// 31, while ERROR is type value 2.
+// 31, while MATCH_PLAY is type value 2.
 ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
 // StartSubItem and EndSubItem must pair around the nested write. The token lets the writer go back
 // and fill in the length prefix for the length-delimited field. Skipping EndSubItem, or ending out
@@ -381,8 +381,7 @@ SubItemToken enterWaitroomResultToken=ProtoWriter.StartSubItem(value.enter_waitr
 Write(value.enter_waitroom_result,writer);
 ProtoWriter.EndSubItem(enterWaitroomResultToken,writer);
 }
-// The error payload is checked like every other payload. An ERROR message without one carries only
-// fields 1 and 2.
+// The error payload is checked like every other payload.
 if(value.error!=null){
 ProtoWriter.WriteFieldHeader(31,WireType.String,writer);
 SubItemToken errorToken=ProtoWriter.StartSubItem(value.error,writer);
@@ -401,8 +400,7 @@ SubItemToken botMatchingReasonToken=ProtoWriter.StartSubItem(value.bot_matching_
 Write(value.bot_matching_reason,writer);
 ProtoWriter.EndSubItem(botMatchingReasonToken,writer);
 }
-// Fields 34 to 36 have no matching MessageType case of their own. They are emitted whenever they
-// are set, whatever value.type holds.
+// Fields 34 to 36 are emitted whenever they are set, whatever value.type holds.
 if(value.pro_league_cancel!=null){
 ProtoWriter.WriteFieldHeader(34,WireType.String,writer);
 SubItemToken proLeagueCancelToken=ProtoWriter.StartSubItem(value.pro_league_cancel,writer);

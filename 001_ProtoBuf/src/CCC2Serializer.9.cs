@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using CCC2.GS.Protocol.Response;
+using static CCC2.GS.Protocol.Response;
 
 public sealed partial class CCC2Serializer : TypeModel
 {

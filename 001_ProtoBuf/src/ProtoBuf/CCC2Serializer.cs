@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoBuf
-{
   public sealed partial class CCC2Serializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -104,15 +102,15 @@ namespace ProtoBuf
       // here.
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.UseEquipItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.UseEquipItem), instance.GetType());
       var value = instance.use_item;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // A negative int32 is written as a sign-extended varint and takes 10 bytes instead of 1 to
       // 5.
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       value = instance.use_cnt;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       value = instance.actor_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       // Preserved unknown fields always come after field 3, whatever their position in the input.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -184,27 +182,27 @@ namespace ProtoBuf
       // costs 3 bytes: header byte 24 plus the two-byte varint 0xAC 0x02.
       if (list != null)
       foreach (long item in list){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
       }
       var num = instance.grand_prix_tier;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.os_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // The Specified flag controls presence, not the value. A flag index of 0 is still written
       // when the flag is set, and a nonzero index is dropped when it is not.
       if (instance.national_flag_indexSpecified)
       {
         num = instance.national_flag_index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       if (instance.isipv4Specified)
       {
         var bVal = instance.isipv4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(bVal, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -261,7 +259,7 @@ namespace ProtoBuf
               // Packed form: varints are read until the block's length is used up. EndSubItem must
               // follow, or the reader stays positioned inside the block.
               global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               {
                 oldRange.Add(source.ReadInt64());
               }
@@ -322,7 +320,7 @@ namespace ProtoBuf
     {
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.WaitroomEnter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.WaitroomEnter), instance.GetType());
       var value = instance.waitingroom_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -361,16 +359,16 @@ namespace ProtoBuf
     {
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.WorldTour)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.WorldTour), instance.GetType());
       var value = instance.cur_stage;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       value = instance.win_cnt;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       value = instance.cur_user_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       value = instance.car_star_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -426,6 +424,5 @@ namespace ProtoBuf
     }
   }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

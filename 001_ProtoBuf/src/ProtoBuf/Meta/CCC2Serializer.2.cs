@@ -1,4 +1,3 @@
-namespace ProtoBuf.Meta {
   using CCC2.GS.Protocol;
   
   public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
@@ -9,7 +8,7 @@ namespace ProtoBuf.Meta {
     /// nested types, and 26 to 65 are Response and its nested types. Each case casts value, so a
     /// value of a different type than its key throws.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
       // Each number is tied to one type. Renumbering a case makes the same bytes be read as a
       // different message.
@@ -99,4 +98,3 @@ namespace ProtoBuf.Meta {
     #endregion
   
   }
-}

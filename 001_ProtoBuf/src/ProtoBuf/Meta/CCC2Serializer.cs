@@ -1,7 +1,6 @@
 using System;
 
-namespace ProtoBuf.Meta {
-	using System;
+	using ProtoBuf.Meta;
 	using ProtoBuf;
 	using ProtoBuf.Serializers;
 
@@ -20,7 +19,7 @@ sealed public partial class CCC2Serializer : TypeModel
 		// is_success is always written, even when false, so the reader sees an explicit value
 		// instead of relying on a default.
 		bool value = (bool)obj.is_success;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value, dest);
 		// Extension data goes last, after the known fields, so unknown fields from an earlier Read
 		// are emitted again unchanged.
@@ -74,21 +73,21 @@ sealed public partial class CCC2Serializer : TypeModel
 		// The int fields are always written, zero included, so each message carries fields 2 to 6
 		// whatever their values.
 		int value = (int)obj.noticetype;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// WriteInt32 on a Varint header encodes a negative value as ten bytes. A value of -1
 		// therefore takes ten bytes, not one.
 		ProtoWriter.WriteInt32((Int32)value, dest);
 		int useitemid = (int)obj.useitemid;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)useitemid, dest);
 		int objid = (int)obj.objid;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)objid, dest);
 		int obj_grade = (int)obj.obj_grade;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)obj_grade, dest);
 		int winstack = (int)obj.winstack;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)winstack, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -146,20 +145,20 @@ sealed public partial class CCC2Serializer : TypeModel
 		}
 		// reson is always written, as field 1, whatever its value.
 		int reson = (int)obj.reson;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)reson, dest);
 		// match_ping_time and latency are optional. They are written only when their Specified
 		// flag is set, so a zero value can still be sent on purpose.
 		if(obj.match_ping_timeSpecified)
 		{
 			int match_ping_time = (int)obj.match_ping_time;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((Int32)match_ping_time, dest);
 		}
 		if(obj.latencySpecified)
 		{
 			int latency = (int)obj.latency;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((Int32)latency, dest);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
@@ -205,7 +204,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.ClearBotPlayer), obj.GetType());
 		}
 		int actor_id = (int)obj.actor_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)actor_id, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -236,7 +235,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.ContinuePlayDirect), obj.GetType());
 		}
 		long now_tick = (long)obj.now_tick;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The tick values are 64-bit varints. Writing them with a 32-bit type would cut off large
 		// values.
 		ProtoWriter.WriteInt64((Int64)now_tick, dest);
@@ -246,10 +245,10 @@ sealed public partial class CCC2Serializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle((Single)distance, dest);
 		int car_line = (int)obj.car_line;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)car_line, dest);
 		long intro_tick = (long)obj.intro_tick;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64((Int64)intro_tick, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -297,10 +296,10 @@ sealed public partial class CCC2Serializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.EquipItemInfo), obj.GetType());
 		}
 		int equip_index = (int)obj.equip_index;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)equip_index, dest);
 		int equip_cnt = (int)obj.equip_cnt;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)equip_cnt, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -336,7 +335,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.Error), obj.GetType());
 		}
 		int code = (int)obj.code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)code, dest);
 		// reason is written only when reasonSpecified is true and the string is not null. If the
 		// flag is set but the string is null, nothing is written, and reading the result leaves
@@ -389,7 +388,7 @@ sealed public partial class CCC2Serializer : TypeModel
 		// host_game_id is a 64-bit varint, while invite_id in field 4 is only 32-bit. The two must
 		// not be swapped on either side.
 		long host_game_id = (long)obj.host_game_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64((Int64)host_game_id, dest);
 		string host_nickname = obj.host_nickname;
 		// Both string fields, 2 and 3, are skipped when null and are otherwise written in field
@@ -406,7 +405,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			ProtoWriter.WriteString((string)host_picture_url, dest);
 		}
 		int invite_id = (int)obj.invite_id;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)invite_id, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -454,10 +453,10 @@ sealed public partial class CCC2Serializer : TypeModel
 		// guest_game_id is always written, as a 64-bit varint in field 1, with is_success
 		// following in field 2.
 		long guest_game_id = (long)obj.guest_game_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64((Int64)guest_game_id, dest);
 		bool is_success = (bool)obj.is_success;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(is_success, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
@@ -495,24 +494,23 @@ sealed public partial class CCC2Serializer : TypeModel
 		// Every field in this ack is written on every call, false and zero included. There are no
 		// Specified flags to skip any of them.
 		bool result = (bool)obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(result, dest);
 		bool is_transfer_server = (bool)obj.is_transfer_server;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(is_transfer_server, dest);
 		long waitingroom_id = (long)obj.waitingroom_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64((Int64)waitingroom_id, dest);
 		// transfer_server_ip is carried as a 32-bit int, so it is sent as a signed varint. Values
 		// with the top bit set are negative and take ten bytes on the wire.
 		int transfer_server_ip = (int)obj.transfer_server_ip;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)transfer_server_ip, dest);
 		// The port is sent with the same Int32 varint encoding as the other int fields.
 		int transfer_server_port = (int)obj.transfer_server_port;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32((Int32)transfer_server_port, dest);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-}
 }
