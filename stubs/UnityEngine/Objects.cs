@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -20,8 +19,6 @@ namespace UnityEngine
 		private bool m_ActiveSelf = true;
 
 		public int layer;
-
-		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name)
 		{
@@ -171,7 +168,6 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
-		public void StopAllCoroutines() { Engine.StopCoroutines(this); }
 	}
 
 	public class Renderer : Component
@@ -235,10 +231,7 @@ namespace UnityEngine
 
 	public class Animation : Behaviour { }
 
-	public class AnimationClip : Object
-	{
-		public float length;
-	}
+	public class AnimationClip : Object { }
 
 	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class SerializeField : Attribute { }
