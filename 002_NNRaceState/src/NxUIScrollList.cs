@@ -31,8 +31,8 @@ public class NxUIScrollList : NxUIScrollListElement
     {
         if( m_Direction == ScrollListDirection.Horizontal )
         {
-            if( m_RootPanel.transform.localPosition.x <= 0.0f ||
-                m_RootPanel.transform.localPosition.x >= m_ScrollListEndPos )
+            if( m_RootPanel.transform.localPosition.x >= 0.0f ||
+                m_RootPanel.transform.localPosition.x <= -m_ScrollListEndPos )
             {
                 m_IsReqList = false;
 
@@ -104,14 +104,14 @@ public class NxUIScrollList : NxUIScrollListElement
         if( m_DraggablePanel.IsInvalid() == true )
             return;
 
-        // The sign of the overshoot picks the direction. Positive means Start, negative means End,
-        // and zero means None.
+        // The sign of the overshoot picks the direction. Vertically positive means Start and negative
+        // End; horizontally, where items run right, the reverse. Zero means None.
         Vector3 constraintAmount = m_DraggablePanel.panel.CalculateConstrainOffset( m_DraggablePanel.bounds.min.vec3_vec2() , m_DraggablePanel.bounds.max.vec3_vec2() );
         if( m_Direction == ScrollListDirection.Horizontal )
         {
-            if( constraintAmount.x > 0.0f )
+            if( constraintAmount.x < 0.0f )
                 m_AddDirectionType = NxContentsDefines.AddDirectionType.Start;
-            else if( constraintAmount.x < 0.0f )
+            else if( constraintAmount.x > 0.0f )
             {
                 m_AddDirectionType = NxContentsDefines.AddDirectionType.End;
                 m_OldPanelPos = m_RootPanel.transform.localPosition;
@@ -139,9 +139,9 @@ public class NxUIScrollList : NxUIScrollListElement
 
         if( m_Direction == ScrollListDirection.Horizontal )
         {
-            // Index 3 with 100-wide items and 10 spacing gives 300 + 20 = 320, capped at the list
-            // end.
-            m_IndexPanelPos.x = Math.Min( index * (int)m_CachedItemSize.x + ( index - 1 ) * m_ItemSpacingWidth , m_ScrollListEndPos );
+            // Index 3 with 100-wide items and 10 spacing gives -(300 + 20) = -320, capped at minus
+            // the list end.
+            m_IndexPanelPos.x = -Math.Min( index * (int)m_CachedItemSize.x + ( index - 1 ) * m_ItemSpacingWidth , m_ScrollListEndPos );
             m_IndexPanelPos.y = 0;
             if( m_DraggablePanel.IsValid() == true )
                 SpringPanel.Begin( m_DraggablePanel.gameObject , m_IndexPanelPos.vec2_vec3() , 8.0f );
