@@ -150,7 +150,7 @@ public abstract partial class NNNoticeNetworkClient : MonoBehaviour
 			{
 				yield return StartCoroutine(ConnectNoticeServer());
 
-				if (m_TCP.IsConnecting())
+				if (!m_TCP.Connected())
 					yield return new WaitForSeconds(1.0f);
 
 				else

@@ -133,7 +133,6 @@ public class NxQueueEventWindowSystem : NNGOSgt<NxQueueEventWindowSystem>
         PostQueueAddEvent();
         if (m_queueEventWindow.Count == 0)
         {
-            m_isProcess = false;
             yield break;
         }
 

@@ -43,9 +43,9 @@ public class NxUIScrollBoard : NNMonoBehaviour
 
         m_Collider.size = size;
 
-        // Heights 100 and 200 with padding 40 give a collider 340 high, centred at y -17. With no
+        // Heights 100 and 200 with padding 40 give a collider 340 high, centred at y -170. With no
         // widgets, the collider is only the padding high.
-        m_Collider.center = new Vector3( 0 , ( height + m_Padding ) * -0.05f , 0.0f );
+        m_Collider.center = new Vector3( 0 , ( height + m_Padding ) * -0.5f , 0.0f );
     }
 
     void OnEnable()

@@ -55,6 +55,11 @@ public class FriendsAchievementStoryTests
 		Assert.True(list.ContainsFriendId(7));
 		Assert.Empty(list.Friends);
 		Assert.False(list.ContainsFriendId(7));
+
+		// A new own entry set while the old one is in takes the old one out.
+		list.GetFriendsWithMyInfo();
+		list.SetMyInfo(Friend(8, "me", 0));
+		Assert.Empty(list.Friends);
 	}
 
 	// Job 2

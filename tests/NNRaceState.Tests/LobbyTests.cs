@@ -281,5 +281,12 @@ public class LobbyTests
 		Assert.Empty(q.queueEventWindow);
 		Assert.Equal("FlatRateGuide", NxGoodsChargeSystem.instance.openedWnd);
 		Assert.False(q.isProcess);
+
+		// A start that adds nothing while the last window is open leaves the run marked as going.
+		NxGoodsChargeSystem.instance.useFlatRateGuide = false;
+		q.AddContentsQueueEvent(eQueueEventOpenType.Tutorial);
+		q.DoStart();
+		q.DoStart();
+		Assert.True(q.isProcess);
 	}
 }

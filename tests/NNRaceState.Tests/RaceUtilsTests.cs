@@ -94,8 +94,7 @@ public class RaceUtilsTests
 		NNRaceUtils.Physics.IgnoreLayerCollision("A", "B", true);
 		Assert.True(UnityEngine.Physics.GetIgnoreLayerCollision(9, 8));
 
-		UnityEngine.Physics.IgnoreLayerCollision(10, 10, true);
 		NNRaceUtils.Physics.IgnoreEnemyCollisions();
-		Assert.False(UnityEngine.Physics.GetIgnoreLayerCollision(10, 10));
+		Assert.True(UnityEngine.Physics.GetIgnoreLayerCollision(10, 10));
 	}
 }

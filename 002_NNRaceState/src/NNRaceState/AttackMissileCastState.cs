@@ -196,6 +196,7 @@ namespace NNRaceState
 
                             mPattern.RemoveAt(index);
                             m_CurDuration.RemoveAt(index);
+                            index--;
                         }
                     }
                     else
@@ -210,6 +211,7 @@ namespace NNRaceState
 
                                 mPattern.RemoveAt(index);
                                 m_CurDuration.RemoveAt(index);
+                                index--;
                             }
                         }
                     }

@@ -100,7 +100,8 @@ namespace NNRaceState
 			// An airborne start is allowed even with an empty gauge.
 			bool isAirborneStart = isOn && this.IsAirborne();
 			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
-			// A request that fails this test falls through to the end-of-boost path below.
+			// A start request that fails this test only reports the boost as still off. The
+			// end-of-boost path below would take off bonuses that were never added.
 			if (isOn && (this.mNitroGauge.ieo() > 0f || isAirborneStart))
 			{
 				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
@@ -150,6 +151,11 @@ namespace NNRaceState
 				this.m_IsRequestJumpCar = (isSingleBooster && this.mDynamicID.vdf);
 				this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
 				this.ddn(true);
+				return;
+			}
+			if (isOn)
+			{
+				this.ddn(false);
 				return;
 			}
 			if (!this.mIsExtremeJump.ieq() && isSingleBooster)

@@ -6,8 +6,7 @@ namespace NNRaceUtils
 	{	
 		public static void IgnoreEnemyCollisions()
 		{
-			// Passing false makes NNEnemy-to-NNEnemy contacts collide.
-			IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
+			IgnoreLayerCollision("NNEnemy", "NNEnemy", true);
 		}
 		
 		public static void IgnoreLayerCollision(string layerNameA, string layerNameB, bool bIgnore)

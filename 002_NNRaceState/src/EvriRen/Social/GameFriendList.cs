@@ -138,6 +138,12 @@ namespace EvriRen.Social
 
         public void SetMyInfo(GameFriend _data)
         {
+            // The old own entry is taken out while m_MyInfo still names it.
+            if (m_IsContainMyInfo == true)
+            {
+                m_FriendList.Remove(m_MyInfo);
+                m_IsContainMyInfo = false;
+            }
             m_MyInfo = _data;
         }
     }
