@@ -550,7 +550,7 @@ public sealed partial class CCC2Serializer : TypeModel
                 Write((Request.GrandPrix)value, dest);
                 return;
             case 8:
-                Write((Request.Loin)value, dest);
+                Write((Request.Login)value, dest);
                 return;
             case 9:
                 Write((Request.MatchplayEnterWaitroom)value, dest);

@@ -35,7 +35,7 @@ public sealed partial class CCC2Serializer : TypeModel
 		{
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
 		}
-		global::CCC2.GS.Protocol.Request.Loin login = obj.login;
+		global::CCC2.GS.Protocol.Request.Login login = obj.login;
 		// Each optional section is written only when it is non-null, and then under its own fixed
 		// field number. A null section adds no bytes at all, so the receiver sees it as absent
 		// rather than empty. Several sections can be present in one request, since nothing here

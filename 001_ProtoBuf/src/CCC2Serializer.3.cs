@@ -121,12 +121,12 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
 					// The current sub-message is passed into Read, so a repeated field 3 merges
 					// into the existing login object instead of replacing it. The same pattern
 					// holds for every nested field below.
-					CCC2.GS.Protocol.Request.Loin val = obj.login;
+					CCC2.GS.Protocol.Request.Login val = obj.login;
 					// StartSubItem and EndSubItem bound the nested read to the length-prefixed
 					// block. Dropping either call would let the inner Read consume the parent's
 					// remaining fields.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					CCC2.GS.Protocol.Request.Loin tmp = Read(val, source);
+					CCC2.GS.Protocol.Request.Login tmp = Read(val, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// The null guard keeps the existing sub-object whenever the nested Read yields
 					// nothing. This merge rule is shared by all the nested fields in this method.

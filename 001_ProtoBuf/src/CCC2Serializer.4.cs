@@ -164,9 +164,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
     /// fields of the exact type, so fields added by a derived class would be lost without any
     /// error.
     /// </summary>
-    private static void Write(CCC2.GS.Protocol.Request.Loin obj, ProtoWriter dest) {
-        if (obj.GetType() != typeof(CCC2.GS.Protocol.Request.Loin)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.Loin), obj.GetType());
+    private static void Write(CCC2.GS.Protocol.Request.Login obj, ProtoWriter dest) {
+        if (obj.GetType() != typeof(CCC2.GS.Protocol.Request.Login)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.Login), obj.GetType());
         }
         {
             long tmp = (long) obj.game_id;
@@ -223,19 +223,19 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
     /// filled. A caller may pass an existing instance to merge into, and fields present in the
     /// stream overwrite it.
     /// </summary>
-    private static CCC2.GS.Protocol.Request.Loin Read(CCC2.GS.Protocol.Request.Loin obj, ProtoReader source) {
+    private static CCC2.GS.Protocol.Request.Login Read(CCC2.GS.Protocol.Request.Login obj, ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     obj.game_id = (long) source.ReadInt64();
                     break;
                 case 2:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     string tokenText;
                     // The null check means a decoded field never replaces an existing token with
@@ -246,7 +246,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     break;
                 case 3:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     CCC2.GS.Protocol.Request.UserInfo userInfo;
                     {
@@ -267,7 +267,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     break;
                 case 4:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     string encryptedKey;
                     if ((encryptedKey = (string) source.ReadString()) != null) {
@@ -276,7 +276,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     break;
                 case 5:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     obj.tcpserver_index = (int) source.ReadInt32();
                     // The presence flag must be set together with the value. Otherwise a
@@ -288,7 +288,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                 // through unchanged.
                 default:
                     if (obj == null) {
-                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+                        ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -297,7 +297,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         // An empty message has no fields, so this final check is the only place that creates the
         // object. A zero-length payload therefore decodes to a default instance, never to null.
         if (obj == null) {
-            ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Loin(), source);
+            ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
         }
         return obj;
     }

@@ -39,7 +39,7 @@ knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.FriendAdd), 4);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.FriendInvite), 5);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.FriendInviteResult), 6);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.GrandPrix), 7);
-knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.Loin), 8);
+knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.Login), 8);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.MatchplayEnterWaitroom), 9);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.MyActorInfo), 10);
 knownTypes.Add(typeof(global::CCC2.GS.Protocol.Request.NationalFlagIndexChange), 11);

@@ -19,7 +19,7 @@ var request = RoundTrip(new Request
 {
     sequence = 1,
     type = MessageType.LOGIN,
-    login = new Request.Loin
+    login = new Request.Login
     {
         game_id = 1001,
         token = "token-1001",

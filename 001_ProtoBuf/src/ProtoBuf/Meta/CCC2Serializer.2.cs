@@ -26,7 +26,7 @@
         case 5: return Read((global::CCC2.GS.Protocol.Request.FriendInvite)value, source);
         case 6: return Read((global::CCC2.GS.Protocol.Request.FriendInviteResult)value, source);
         case 7: return Read((global::CCC2.GS.Protocol.Request.GrandPrix)value, source);
-        case 8: return Read((global::CCC2.GS.Protocol.Request.Loin)value, source);
+        case 8: return Read((global::CCC2.GS.Protocol.Request.Login)value, source);
         case 9: return Read((global::CCC2.GS.Protocol.Request.MatchplayEnterWaitroom)value, source);
         case 10: return Read((global::CCC2.GS.Protocol.Request.MyActorInfo)value, source);
         case 11: return Read((global::CCC2.GS.Protocol.Request.NationalFlagIndexChange)value, source);

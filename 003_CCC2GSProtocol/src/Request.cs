@@ -21,7 +21,7 @@ namespace CCC2.GS.Protocol
 
         private int _sequence;
         private MessageType _type;
-        private Request.Loin _login = null;
+        private Request.Login _login = null;
         private Request.Reconnect _reconn_login = null;
         private Request.TransferServer _transfer_server = null;
         private Request.MatchplayEnterWaitroom _enter_waitroom = null;
@@ -84,9 +84,9 @@ namespace CCC2.GS.Protocol
         /// stops several payloads from being set at once; each one that is non-null is serialized
         /// under its own tag, 3 to 23.
         /// </summary>
-        [global::System.ComponentModel.DefaultValue(default(Request.Loin))]
+        [global::System.ComponentModel.DefaultValue(default(Request.Login))]
     	[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"login", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public Request.Loin login
+        public Request.Login login
         {
             get { return _login; }
             set { _login = value; }
@@ -444,10 +444,10 @@ namespace CCC2.GS.Protocol
   /// Carries the login identity, credentials and UserInfo, all required, plus an optional
   /// tcpserver_index.
   /// </summary>
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Loin")]
-  public class Loin : global::ProtoBuf.IExtensible
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Login")]
+  public class Login : global::ProtoBuf.IExtensible
   {
-    public Loin() {}
+    public Login() {}
     
     private long _game_id;
     private string _token;
@@ -817,7 +817,7 @@ namespace CCC2.GS.Protocol
   }
 
   /// <summary>
-  /// encrypted_key sits at tag 3 here, while Loin and TransferServer use tag 3 for user_info. This
+  /// encrypted_key sits at tag 3 here, while Login and TransferServer use tag 3 for user_info. This
   /// message is not byte-compatible with those two beyond tags 1 and 2.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Reconnect")]
@@ -855,8 +855,8 @@ namespace CCC2.GS.Protocol
         }
   }
   /// <summary>
-  /// Tags 1 to 4 match Loin's game_id, token, user_info and encrypted_key in number and type. A
-  /// TransferServer body decodes into the same four fields if read as Loin.
+  /// Tags 1 to 4 match Login's game_id, token, user_info and encrypted_key in number and type. A
+  /// TransferServer body decodes into the same four fields if read as Login.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TransferServer")]
   public class TransferServer : global::ProtoBuf.IExtensible
@@ -1168,7 +1168,7 @@ namespace CCC2.GS.Protocol
   }
 
   /// <summary>
-  /// Nested inside Loin and TransferServer. nickname, face_url, grand_prix_tier and os_type are
+  /// Nested inside Login and TransferServer. nickname, face_url, grand_prix_tier and os_type are
   /// required. national_flag_index and isipv4 are optional and use the Specified pattern.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UserInfo")]
@@ -1214,7 +1214,7 @@ namespace CCC2.GS.Protocol
     }
   
       /// <summary>
-      /// Required. Present in both Loin.user_info and TransferServer.user_info, independently of
+      /// Required. Present in both Login.user_info and TransferServer.user_info, independently of
       /// GrandPrix.grand_prix_tier.
       /// </summary>
       [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"grand_prix_tier", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
