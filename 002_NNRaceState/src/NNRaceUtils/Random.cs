@@ -8,19 +8,19 @@ namespace NNRaceUtils
 	{
 		private static System.Random ms_Random = new System.Random();
 		/// <summary>
-		/// Both bounds are inclusive. y must stay below int.MaxValue, or y + 1 wraps.
+		/// Both bounds are inclusive. max must stay below int.MaxValue, or max + 1 wraps.
 		/// </summary>
-		public static int NextInt(int x, int y)
-		{ return ms_Random.Next(x, y + 1); }
+		public static int NextInt(int min, int max)
+		{ return ms_Random.Next(min, max + 1); }
 		/// <summary>
-		/// This builds a fresh generator each call, so the same z always returns the same value.
+		/// This builds a fresh generator each call, so the same seed always returns the same value.
 		/// </summary>
-		public static int NextIntSeeded(int x, int y, int z)
-		{ System.Random sRandom = new System.Random(z); return sRandom.Next(x, y + 1); }
+		public static int NextIntSeeded(int min, int max, int seed)
+		{ System.Random sRandom = new System.Random(seed); return sRandom.Next(min, max + 1); }
 		
-		public static float NextFloat(float x, float y)
-		{ return (float)((y-x) * ms_Random.NextDouble() + x); }
-		public static float NextFloatSeeded(float x, float y, int z)
-		{ System.Random sRandom = new System.Random(z); return (float)((y-x) * sRandom.NextDouble() + x); }
+		public static float NextFloat(float min, float max)
+		{ return (float)((max-min) * ms_Random.NextDouble() + min); }
+		public static float NextFloatSeeded(float min, float max, int seed)
+		{ System.Random sRandom = new System.Random(seed); return (float)((max-min) * sRandom.NextDouble() + min); }
 	}
 }
