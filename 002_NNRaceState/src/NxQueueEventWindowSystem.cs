@@ -45,13 +45,13 @@ public class NxQueueEventWindowSystem : NNGOSgt<NxQueueEventWindowSystem>
 
         // Copy first, because Clear empties the queue and the old order is needed to rebuild it
         // behind the new entry.
-        var etasks = m_queueEventWindow.ToArray();
+        var queuedTypes = m_queueEventWindow.ToArray();
 
         m_queueEventWindow.Clear();
         m_queueEventWindow.Enqueue(openType);
 
-        foreach (var etask in etasks)
-            m_queueEventWindow.Enqueue(etask);
+        foreach (var queuedType in queuedTypes)
+            m_queueEventWindow.Enqueue(queuedType);
     }
 
     //나중에 우선순위나 차례대로 Process를 돌아야할때를 위해 만들어둔 함수
@@ -66,15 +66,15 @@ public class NxQueueEventWindowSystem : NNGOSgt<NxQueueEventWindowSystem>
         if(!m_queueEventWindow.Contains(openType))
             return;
 
-        var etasks = m_queueEventWindow.ToArray();
+        var queuedTypes = m_queueEventWindow.ToArray();
 
         m_queueEventWindow.Clear();
         m_queueEventWindow.Enqueue(openType);
 
         // The moved type is skipped so it appears only once.
-        foreach (var etask in etasks)
-            if (openType != etask)
-                m_queueEventWindow.Enqueue(etask);
+        foreach (var queuedType in queuedTypes)
+            if (openType != queuedType)
+                m_queueEventWindow.Enqueue(queuedType);
     }
 
     protected void PostQueueAddEvent()
@@ -109,9 +109,9 @@ public class NxQueueEventWindowSystem : NNGOSgt<NxQueueEventWindowSystem>
     //해당 오픈 타입의 이벤트가 있는지 확인
     public bool IsHaveEventWindow(NxContentsDefines.eQueueEventOpenType openType)
     {
-        foreach (var eQueueEventWindow in m_queueEventWindow.ToArray())
+        foreach (var queuedType in m_queueEventWindow.ToArray())
         {
-            if (eQueueEventWindow == openType)
+            if (queuedType == openType)
                 return true;
         }
 

@@ -28,9 +28,9 @@ public class NxUIScrollItemBoard : MonoBehaviour
         m_Collider.size = new Vector3( width , height );
     }
 
-    public void SetOwner( NxUIScrollListElement scrolLlist )
+    public void SetOwner( NxUIScrollListElement scrollList )
     {
-        m_ScrollList = scrolLlist;
+        m_ScrollList = scrollList;
     }
 
     public Vector2 itemSize

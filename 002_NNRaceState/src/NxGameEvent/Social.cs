@@ -12,11 +12,11 @@ namespace NxGameEvent
 
 		public static event Callback_FriendDelete OnFriendDelete;
 
-		static public void EventFriendDelete (eSocialFriendListType a, FriendElement b)
+		static public void EventFriendDelete (eSocialFriendListType friendListType, FriendElement friend)
 		{
 			if (OnFriendDelete == null) return;
 
-			OnFriendDelete(a, b);
+			OnFriendDelete(friendListType, friend);
 		}
 	}
 }

@@ -19,19 +19,19 @@ namespace NxGameEvent
 		public event Callback_CloseStoryModeScriptWnd EventCloseStoryModeScriptWnd;
 		public event Callback_StartStoryModeGame EventStartStoryModeGame;
 		
-		static public void On_EventEndScriptAction (NNStoryModeDefines.eScriptActionType a)
+		static public void On_EventEndScriptAction (NNStoryModeDefines.eScriptActionType actionType)
 		{
 			// Does nothing when no handler is subscribed, so raising an event before any window
 			// listens is harmless.
 			if (NNSgt<StoryModeScript>.instance.EventEndScriptAction == null) return;
 			
-			NNSgt<StoryModeScript>.instance.EventEndScriptAction(a);
+			NNSgt<StoryModeScript>.instance.EventEndScriptAction(actionType);
 		}
-		static public void On_EventChangeScene (bool a)
+		static public void On_EventChangeScene (bool isChange)
 		{
 			if (NNSgt<StoryModeScript>.instance.EventChangeScene == null) return;
 			
-			NNSgt<StoryModeScript>.instance.EventChangeScene(a);
+			NNSgt<StoryModeScript>.instance.EventChangeScene(isChange);
 		}
 		static public void On_EventCloseStoryModeScriptWnd ()
 		{

@@ -41,12 +41,12 @@ namespace EvriRen.Social
         /// <summary>
         /// 친구리스트에 존재여부
         /// </summary>
-        public bool ContainsFriendId(long _Userid)
+        public bool ContainsFriendId(long _uniqId)
         {
             // Scans the raw list, so the player's own entry matches while it is present.
             for (int i = 0; i < m_FriendList.Count; i++)
             {
-                if (m_FriendList[i].UniqID == _Userid)
+                if (m_FriendList[i].UniqID == _uniqId)
                     return true;
             }
             return false;
@@ -100,12 +100,12 @@ namespace EvriRen.Social
         /// <summary>
         /// 친구리스트 소속 친구 받아오기
         /// </summary>
-        public GameFriend GetFriend(long _Userid)
+        public GameFriend GetFriend(long _uniqId)
         {
             // Returns the first entry with a matching id, or null if there is none.
             for (int i = 0; i < m_FriendList.Count; i++)
             {
-                if (m_FriendList[i].UniqID == _Userid)
+                if (m_FriendList[i].UniqID == _uniqId)
                     return m_FriendList[i];
             }
 

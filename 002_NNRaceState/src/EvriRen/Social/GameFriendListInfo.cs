@@ -40,8 +40,8 @@ namespace EvriRen.Social
         /// </summary>
         public virtual void RemoveData(long _uniqId)
         {
-            var libUserDataFriend = m_Container.GetItem(_uniqId);
-            if (libUserDataFriend == null)
+            var friend = m_Container.GetItem(_uniqId);
+            if (friend == null)
             {
                 NNDebug.Gray("EvriRenSocialFirendList.RemoveData.ER_01 : " + _uniqId);
                 return;
@@ -49,7 +49,7 @@ namespace EvriRen.Social
 
             eSocialFriendListType Friendtype = FriendListType;
 
-            NxGameEvent.Social.EventFriendDelete(Friendtype, libUserDataFriend);
+            NxGameEvent.Social.EventFriendDelete(Friendtype, friend);
         }
         #endregion
 
@@ -100,9 +100,9 @@ namespace EvriRen.Social
             return m_Container.GetItem(_UniqID) as T;
         }
 
-        public T FindEntry(long _UniqID)
+        public T FindEntry(long _sortIndex)
         {
-            return m_Container.GetBySortIndex(_UniqID) as T;
+            return m_Container.GetBySortIndex(_sortIndex) as T;
         }
 
 
