@@ -262,7 +262,7 @@ public class NxQueueEventWindowSystem : NNGOSgt<NxQueueEventWindowSystem>
     public void DoDequeue()
     {
         // Throws InvalidOperationException when the queue is empty.
-        var removeType = m_queueEventWindow.Dequeue();
+        m_queueEventWindow.Dequeue();
     }
     #endregion
 

@@ -86,7 +86,7 @@ namespace EvriRen.Social
         public void RemoveFriend(GameFriend _data)
         {
             // Goes through Friends so the player's own entry is removed before _data is.
-            bool b = Friends.Remove(_data);
+            Friends.Remove(_data);
         }
 
         /// <summary>

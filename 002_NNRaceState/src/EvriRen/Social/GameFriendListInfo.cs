@@ -47,9 +47,7 @@ namespace EvriRen.Social
                 return;
             }
 
-            eSocialFriendListType Friendtype = FriendListType;
-
-            NxGameEvent.Social.EventFriendDelete(Friendtype, friend);
+            NxGameEvent.Social.EventFriendDelete(FriendListType, friend);
         }
         #endregion
 
