@@ -94,7 +94,7 @@ namespace NNRaceState
 			// stop would subtract them twice.
 			if (this.mIsNitro.ieq() == isOn)
 			{
-				this.ddn(isOn);
+				this.SetChangeState(isOn);
 				return;
 			}
 			// An airborne start is allowed even with an empty gauge.
@@ -149,13 +149,13 @@ namespace NNRaceState
 				this.mRecordNitroCount.__nab897fbdedfa502b2d839b6a(nitroCount);
 				// This request fires later in CheckStop, once the gauge falls to 5 or less.
 				this.m_IsRequestJumpCar = (isSingleBooster && this.mDynamicID.vdf);
-				this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
-				this.ddn(true);
+				this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
+				this.SetChangeState(true);
 				return;
 			}
 			if (isOn)
 			{
-				this.ddn(false);
+				this.SetChangeState(false);
 				return;
 			}
 			if (!this.mIsExtremeJump.ieq() && isSingleBooster)
@@ -192,11 +192,11 @@ namespace NNRaceState
 			this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
 			this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
 			this.m_IsRequestJumpCar = false;
-			this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
-			this.ddn(false);
+			this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
+			this.SetChangeState(false);
 		}
 		
-		protected override void __nffe679bb831c95b67dc17819(float deltaTime)
+		protected override void UpdateBehaviour(float deltaTime)
 		{
 			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
 			// The countdown is held within 0 to 0.75 s.
@@ -313,9 +313,9 @@ namespace NNRaceState
 					this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a((this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt()));
 					this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
 					this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
-					this.__n67586e98fad27da0b9968bc0(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.tmo(0));
-					this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
-					this.ddn(false);
+					this.SendState(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.tmo(0));
+					this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
+					this.SetChangeState(false);
 				}
 			}
 			if (this.m_IsRequestJumpCar)
@@ -323,7 +323,7 @@ namespace NNRaceState
 				if (this.mNitroGauge.ieo() <= 5f)
 				{
 					// The flag is cleared right after, so the jump fires once per boost.
-					this.dhf();
+					this.RequestJumpCar();
 					this.m_IsRequestJumpCar = false;
 				}
 			}
@@ -341,9 +341,9 @@ namespace NNRaceState
 			this.m_IsRequestJumpCar = false;
 		}
 		
-		public override void __nbeead77994cf573341ec17b5(NNRaceDefines.StateEvent.ID eventId, params object[] args)
+		public override void OnStateEvent(NNRaceDefines.StateEvent.ID eventId, params object[] args)
 		{
-			base.__nbeead77994cf573341ec17b5(eventId, args);
+			base.OnStateEvent(eventId, args);
 			switch (eventId)
 			{
 			case NNRaceDefines.StateEvent.ID.UseNitroByActionJump:

@@ -38,7 +38,7 @@ namespace NNRaceState
 			// This only applies to an active nitro that is not already in the air.
 			if (!this.mIsNitro.ieq() || this.mIsNitroAir.ieq())
 			{
-				this.ddn(false);
+				this.SetChangeState(false);
 				return;
 			}
 			// The air gauge is at least FlyKeepAddDuration + 7. Example: a gauge of 3 with a
@@ -49,10 +49,10 @@ namespace NNRaceState
 			this.mNitroAirGauge.__nab897fbdedfa502b2d839b6a(airGauge);
 			this.mIsNitroToAir.__nab897fbdedfa502b2d839b6a(true);
 			this.mNitroToAirGauge.__nab897fbdedfa502b2d839b6a(airGauge);
-			this.__n67586e98fad27da0b9968bc0(NNRaceDefines.StateEvent.ID.UseNitroToAir, StaticCaches.ArgumentArrayFactory.tmo(0));
+			this.SendState(NNRaceDefines.StateEvent.ID.UseNitroToAir, StaticCaches.ArgumentArrayFactory.tmo(0));
 		}
 		
-		protected override void __nffe679bb831c95b67dc17819(float deltaTime)
+		protected override void UpdateBehaviour(float deltaTime)
 		{
 			// This follows the larger of the two gauges, so the state ends only once both reach 0.
 			this.mNitroToAirGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Max(this.mNitroGauge.ieo(), this.mNitroAirGauge.ieo()));
@@ -63,7 +63,7 @@ namespace NNRaceState
 			if (this.mNitroToAirGauge.ieo() <= 0f)
 			{
 				this.mIsNitroToAir.__nab897fbdedfa502b2d839b6a(false);
-				this.ddn(false);
+				this.SetChangeState(false);
 			}
 		}
 		
@@ -72,9 +72,9 @@ namespace NNRaceState
 			base.Reset();
 		}
 		
-		public override void __nbeead77994cf573341ec17b5(NNRaceDefines.StateEvent.ID eventId, params object[] args)
+		public override void OnStateEvent(NNRaceDefines.StateEvent.ID eventId, params object[] args)
 		{
-			base.__nbeead77994cf573341ec17b5(eventId, args);
+			base.OnStateEvent(eventId, args);
 			if (eventId == NNRaceDefines.StateEvent.ID.NitroToAir)
 			{
 				this.Activate(args);

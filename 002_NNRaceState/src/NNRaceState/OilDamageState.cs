@@ -46,10 +46,10 @@ namespace NNRaceState
 				}
 			}
 			// This is a one-shot state and turns off right after applying the damage.
-			this.ddn(false);
+			this.SetChangeState(false);
 		}
 		
-		protected override void __nffe679bb831c95b67dc17819(float deltaTime)
+		protected override void UpdateBehaviour(float deltaTime)
 		{
 		}
 		
@@ -62,9 +62,9 @@ namespace NNRaceState
 			base.Reset();
 		}
 		
-		public override void __nbeead77994cf573341ec17b5(NNRaceDefines.StateEvent.ID eventId, params object[] args)
+		public override void OnStateEvent(NNRaceDefines.StateEvent.ID eventId, params object[] args)
 		{
-			base.__nbeead77994cf573341ec17b5(eventId, args);
+			base.OnStateEvent(eventId, args);
 			if (eventId == NNRaceDefines.StateEvent.ID.Damage)
 			{
 				// Multi mode never changes oil here, and zero damage never activates the state.
