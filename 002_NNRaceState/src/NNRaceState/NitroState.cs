@@ -21,7 +21,7 @@ namespace NNRaceState
 		{
 			get
 			{
-				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_LimitSpeedFactor);
+				return base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_LimitSpeedFactor);
 			}
 		}
 		
@@ -29,7 +29,7 @@ namespace NNRaceState
 		{
 			get
 			{
-				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_AddBoosterLimitSpeedFactor);
+				return base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_AddBoosterLimitSpeedFactor);
 			}
 		}
 		
@@ -92,19 +92,19 @@ namespace NNRaceState
 			// A request for the current on/off value is only reported again and returns. Without
 			// this, a repeated start would add the accel and limit bonuses twice, and a repeated
 			// stop would subtract them twice.
-			if (this.mIsNitro.ieq() == isOn)
+			if (this.mIsNitro.GetValue() == isOn)
 			{
 				this.SetChangeState(isOn);
 				return;
 			}
 			// An airborne start is allowed even with an empty gauge.
 			bool isAirborneStart = isOn && this.IsAirborne();
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
 			// A start request that fails this test only reports the boost as still off. The
 			// end-of-boost path below would take off bonuses that were never added.
-			if (isOn && (this.mNitroGauge.ieo() > 0f || isAirborneStart))
+			if (isOn && (this.mNitroGauge.GetValue() > 0f || isAirborneStart))
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
 					// The screen effect argument follows the phase: 0 at start, 1 during the delay
 					// ramp, 2 when the second phase begins.
@@ -139,14 +139,14 @@ namespace NNRaceState
 				this.m_IsSecondEffectActive = false;
 				// The stop paths subtract the same literal 3f. Keep the two amounts equal so the
 				// factor returns to its earlier value.
-				this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() + 3f);
-				this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a(this.mAddLimitSpeedFactor.ieo() + this.AddBoosterLimitSpeedFactor.cgt());
+				this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() + 3f);
+				this.mAddLimitSpeedFactor.SetValue(this.mAddLimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue());
 				// The added speed is set here, not added to. Example: MaxSpeedKm 200 with factors
 				// 0.1 and 0.05 gives 30.
-				this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.AddBoosterLimitSpeedFactor.cgt()));
-				this.mIsNitro.__nab897fbdedfa502b2d839b6a(true);
-				int nitroCount = this.mRecordNitroCount.iel() + 1;
-				this.mRecordNitroCount.__nab897fbdedfa502b2d839b6a(nitroCount);
+				this.mAddedSpeedKm.SetValue(this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue()));
+				this.mIsNitro.SetValue(true);
+				int nitroCount = this.mRecordNitroCount.GetValue() + 1;
+				this.mRecordNitroCount.SetValue(nitroCount);
 				// This request fires later in CheckStop, once the gauge falls to 5 or less.
 				this.m_IsRequestJumpCar = (isSingleBooster && this.mDynamicID.vdf);
 				this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
@@ -158,11 +158,11 @@ namespace NNRaceState
 				this.SetChangeState(false);
 				return;
 			}
-			if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+			if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 			{
 				NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
 			}
-			if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+			if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 			{
 				base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 			}
@@ -174,7 +174,7 @@ namespace NNRaceState
 			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
 			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
 			base.m_Controller.uvx.DoStop(NNRaceDefines.Game.SoundType.Nitro);
-			if (!this.mIsFeverBoost.ieq())
+			if (!this.mIsFeverBoost.GetValue())
 			{
 				base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 			}
@@ -183,14 +183,14 @@ namespace NNRaceState
 				base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 				NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 			}
-			this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() - 3f);
+			this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - 3f);
 			// A remainder at or below 0.001 snaps to 0, so float drift cannot leave a tiny or
 			// negative bonus. Example: 0.05 - 0.05 gives 0.
-			this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a((this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt()));
+			this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
 			// The added speed is only lowered, never raised, to the cap without the booster share.
 			// Example: 200 * (0.1 + 0) = 20, so 30 drops to 20.
-			this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
-			this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
+			this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
+			this.mIsNitro.SetValue(false);
 			this.m_IsRequestJumpCar = false;
 			this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
 			this.SetChangeState(false);
@@ -198,12 +198,12 @@ namespace NNRaceState
 		
 		protected override void UpdateBehaviour(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
 			// The countdown is held within 0 to 0.75 s.
 			this.m_CurSecondEffectDelay = UnityEngine.Mathf.Clamp(this.m_CurSecondEffectDelay - deltaTime, 0f, this.m_MaxSecondEffectDelay);
 			if (!this.m_IsSecondEffectActive && this.m_CurSecondEffectDelay <= 0f)
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
 					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
 					effectArgs[0] = 2;
@@ -216,7 +216,7 @@ namespace NNRaceState
 					effectArgs[0] = 2;
 					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
-				if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+				if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 				{
 					base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 				}
@@ -231,7 +231,7 @@ namespace NNRaceState
 			}
 			else if (!this.m_IsSecondEffectActive)
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
 					// The value eases from 1 to 0.25 over the delay. Example: 0.375 s left gives
 					// progress 0.5 and a value of 0.625.
@@ -243,18 +243,18 @@ namespace NNRaceState
 					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
 			}
-			float gauge = this.mNitroGauge.ieo();
+			float gauge = this.mNitroGauge.GetValue();
 			// The added speed grows 2 per second while gauge remains or the car is airborne, held
 			// between 0 and the current cap.
 			if (gauge > 0f || this.IsAirborne())
 			{
-				float addedSpeed = this.mAddedSpeedKm.ieo();
-				addedSpeed = UnityEngine.Mathf.Clamp(addedSpeed + 2f * deltaTime, 0f, this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo()));
-				this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(addedSpeed);
+				float addedSpeed = this.mAddedSpeedKm.GetValue();
+				addedSpeed = UnityEngine.Mathf.Clamp(addedSpeed + 2f * deltaTime, 0f, this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue()));
+				this.mAddedSpeedKm.SetValue(addedSpeed);
 			}
 			// The gauge drains even while airborne, floored at 0.
 			gauge -= deltaTime;
-			this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Max(gauge, 0f));
+			this.mNitroGauge.SetValue(UnityEngine.Mathf.Max(gauge, 0f));
 		}
 		
 		/// <summary>
@@ -263,30 +263,30 @@ namespace NNRaceState
 		/// </summary>
 		protected override void CheckStop(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
 			if (this.m_IsSecondEffectActive)
 			{
 				// This block runs again on every frame while the gauge stays at 1 or below.
-				if (this.mNitroGauge.ieo() <= 1f)
+				if (this.mNitroGauge.GetValue() <= 1f)
 				{
 					if (!this.IsAirborne())
 					{
 						NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
 						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
 						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-						if (!this.mIsFeverBoost.ieq())
+						if (!this.mIsFeverBoost.GetValue())
 						{
 							base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.NitroEnd);
 						}
 					}
 				}
 			}
-			if (this.mNitroGauge.ieo() <= 0f)
+			if (this.mNitroGauge.GetValue() <= 0f)
 			{
 				if (!this.IsAirborne())
 				{
 					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
-					if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+					if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 					{
 						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 					}
@@ -298,7 +298,7 @@ namespace NNRaceState
 					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
 					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
 					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-					if (!this.mIsFeverBoost.ieq())
+					if (!this.mIsFeverBoost.GetValue())
 					{
 						base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 					}
@@ -309,10 +309,10 @@ namespace NNRaceState
 					}
 					// These lines mirror the end path in Activate, so keep the two in step. Only
 					// this path raises UseShockWave.
-					this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() - 3f);
-					this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a((this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt()));
-					this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
-					this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
+					this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - 3f);
+					this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
+					this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
+					this.mIsNitro.SetValue(false);
 					this.SendState(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.tmo(0));
 					this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
 					this.SetChangeState(false);
@@ -320,7 +320,7 @@ namespace NNRaceState
 			}
 			if (this.m_IsRequestJumpCar)
 			{
-				if (this.mNitroGauge.ieo() <= 5f)
+				if (this.mNitroGauge.GetValue() <= 5f)
 				{
 					// The flag is cleared right after, so the jump fires once per boost.
 					this.RequestJumpCar();
@@ -356,9 +356,9 @@ namespace NNRaceState
 			case NNRaceDefines.StateEvent.ID.UseNitroByAbility:
 				{
 					// The gauge is held within 0 to 60 before starting. Example: 58 + 5 gives 60.
-					float gauge = this.mNitroGauge.ieo();
+					float gauge = this.mNitroGauge.GetValue();
 					gauge += StaticCaches.FloatConverter.twd(args[0]);
-					this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
+					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
 					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
@@ -376,9 +376,9 @@ namespace NNRaceState
 			// This extends the gauge without starting a boost.
 			case NNRaceDefines.StateEvent.ID.AddBoosterDuration:
 				{
-					float gauge = this.mNitroGauge.ieo();
+					float gauge = this.mNitroGauge.GetValue();
 					gauge += StaticCaches.FloatConverter.twd(args[0]);
-					this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
+					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
 					break;
 				}
 			case NNRaceDefines.StateEvent.ID.UseNitro:

@@ -36,33 +36,33 @@ namespace NNRaceState
 		{
 			base.Activate(args);
 			// This only applies to an active nitro that is not already in the air.
-			if (!this.mIsNitro.ieq() || this.mIsNitroAir.ieq())
+			if (!this.mIsNitro.GetValue() || this.mIsNitroAir.GetValue())
 			{
 				this.SetChangeState(false);
 				return;
 			}
 			// The air gauge is at least FlyKeepAddDuration + 7. Example: a gauge of 3 with a
 			// duration of 2 gives 9.
-			float airGauge = UnityEngine.Mathf.Max(this.mNitroGauge.ieo(), base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_FlyKeepAddDuration).cgt() + 7f);
+			float airGauge = UnityEngine.Mathf.Max(this.mNitroGauge.GetValue(), base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_FlyKeepAddDuration).GetValue() + 7f);
 			// The ground gauge is emptied before UseNitroToAir ends the ground boost.
-			this.mNitroGauge.__nab897fbdedfa502b2d839b6a(0f);
-			this.mNitroAirGauge.__nab897fbdedfa502b2d839b6a(airGauge);
-			this.mIsNitroToAir.__nab897fbdedfa502b2d839b6a(true);
-			this.mNitroToAirGauge.__nab897fbdedfa502b2d839b6a(airGauge);
+			this.mNitroGauge.SetValue(0f);
+			this.mNitroAirGauge.SetValue(airGauge);
+			this.mIsNitroToAir.SetValue(true);
+			this.mNitroToAirGauge.SetValue(airGauge);
 			this.SendState(NNRaceDefines.StateEvent.ID.UseNitroToAir, StaticCaches.ArgumentArrayFactory.tmo(0));
 		}
 		
 		protected override void UpdateBehaviour(float deltaTime)
 		{
 			// This follows the larger of the two gauges, so the state ends only once both reach 0.
-			this.mNitroToAirGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Max(this.mNitroGauge.ieo(), this.mNitroAirGauge.ieo()));
+			this.mNitroToAirGauge.SetValue(UnityEngine.Mathf.Max(this.mNitroGauge.GetValue(), this.mNitroAirGauge.GetValue()));
 		}
 		
 		protected override void CheckStop(float deltaTime)
 		{
-			if (this.mNitroToAirGauge.ieo() <= 0f)
+			if (this.mNitroToAirGauge.GetValue() <= 0f)
 			{
-				this.mIsNitroToAir.__nab897fbdedfa502b2d839b6a(false);
+				this.mIsNitroToAir.SetValue(false);
 				this.SetChangeState(false);
 			}
 		}

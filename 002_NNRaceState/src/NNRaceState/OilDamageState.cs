@@ -6,7 +6,7 @@ namespace NNRaceState
 		{
 			get
 			{
-				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_CrashSpeedFactor);
+				return base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_CrashSpeedFactor);
 			}
 		}
 		
@@ -33,16 +33,16 @@ namespace NNRaceState
 		public override void Activate(params object[] args)
 		{
 			base.Activate(args);
-			if (!this.mIsStun.ieq())
+			if (!this.mIsStun.GetValue())
 			{
 				// A stunned car takes no damage, and damage of 0 or less is ignored. Example: 20 *
 				// 0.5 = 10, so oil 15 with a floor of 10 ends at 10.
-				float damage = StaticCaches.FloatConverter.twd(args[0]) * this.CrashSpeedFactor.cgt();
+				float damage = StaticCaches.FloatConverter.twd(args[0]) * this.CrashSpeedFactor.GetValue();
 				if (damage > 0f)
 				{
-					float oil = this.mCurOil.ieo();
+					float oil = this.mCurOil.GetValue();
 					oil = UnityEngine.Mathf.Max(oil - damage, this.m_MinOilGauge);
-					this.mCurOil.__nab897fbdedfa502b2d839b6a(oil);
+					this.mCurOil.SetValue(oil);
 				}
 			}
 			// This is a one-shot state and turns off right after applying the damage.
