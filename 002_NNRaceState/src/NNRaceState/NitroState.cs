@@ -88,7 +88,7 @@ namespace NNRaceState
 		{
 			base.Activate(args);
 			// args[0] must be present. It carries the on/off request.
-			bool isOn = StaticCaches.BoolConverter.tum(args[0]);
+			bool isOn = StaticCaches.BoolConverter.Convert(args[0]);
 			// A request for the current on/off value is only reported again and returns. Without
 			// this, a repeated start would add the accel and limit bonuses twice, and a repeated
 			// stop would subtract them twice.
@@ -99,7 +99,7 @@ namespace NNRaceState
 			}
 			// An airborne start is allowed even with an empty gauge.
 			bool isAirborneStart = isOn && this.IsAirborne();
-			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			// A start request that fails this test only reports the boost as still off. The
 			// end-of-boost path below would take off bonuses that were never added.
 			if (isOn && (this.mNitroGauge.GetValue() > 0f || isAirborneStart))
@@ -108,28 +108,28 @@ namespace NNRaceState
 				{
 					// The screen effect argument follows the phase: 0 at start, 1 during the delay
 					// ramp, 2 when the second phase begins.
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 0;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
-					base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.NitroSlowScene);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.NitroSlowScene);
 					// Stays muted until the second phase unmutes it under the same condition.
 					base.m_Controller.uvz.SetMute(true);
 				}
 				else if (!isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 0;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
-					base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.NitroTransform);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.NitroTransform);
 				}
-				base.m_Controller.uvr.DoPlay(NNRaceDefines.Game.PartsType.Nitro);
-				base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
-				base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
-				base.m_Controller.uwe.DoPlay(NxCutinSystemDefines.eCutinType.Nitro, 0f, false);
-				base.m_Controller.uwa.DoPlay(NNRaceDefines.Game.VoiceType.Nitro);
+				base.m_Controller.m_RacePartsController.DoPlay(NNRaceDefines.Game.PartsType.Nitro);
+				base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
+				base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
+				base.m_Controller.m_RaceCutinController.DoPlay(NxCutinSystemDefines.eCutinType.Nitro, 0f, false);
+				base.m_Controller.m_RaceVoiceController.DoPlay(NNRaceDefines.Game.VoiceType.Nitro);
 				if (isSingleBooster)
 				{
-					base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, true);
+					base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, true);
 					// Enemy-to-enemy collisions are ignored only during a single-booster boost.
 					// Both end paths turn them back on.
 					NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", true);
@@ -160,27 +160,27 @@ namespace NNRaceState
 			}
 			if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 			{
-				NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
+				NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
 			}
 			if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 			{
-				base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+				base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 			}
 			else
 			{
-				base.m_Controller.uvt.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+				base.m_Controller.m_RaceEffectController.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 			}
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
-			base.m_Controller.uvx.DoStop(NNRaceDefines.Game.SoundType.Nitro);
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
+			base.m_Controller.m_RaceSoundContoller.DoStop(NNRaceDefines.Game.SoundType.Nitro);
 			if (!this.mIsFeverBoost.GetValue())
 			{
-				base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
+				base.m_Controller.m_RacePartsController.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 			}
 			if (isSingleBooster)
 			{
-				base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
+				base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 				NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 			}
 			this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - 3f);
@@ -198,35 +198,35 @@ namespace NNRaceState
 		
 		protected override void UpdateBehaviour(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			// The countdown is held within 0 to 0.75 s.
 			this.m_CurSecondEffectDelay = UnityEngine.Mathf.Clamp(this.m_CurSecondEffectDelay - deltaTime, 0f, this.m_MaxSecondEffectDelay);
 			if (!this.m_IsSecondEffectActive && this.m_CurSecondEffectDelay <= 0f)
 			{
 				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 2;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 					base.m_Controller.uvz.SetMute(false);
 				}
 				else if (!isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 2;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
 				if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 				{
-					base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+					base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 				}
 				else
 				{
-					base.m_Controller.uvt.DoPlay((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+					base.m_Controller.m_RaceEffectController.DoPlay((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 				}
-				base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.NitroFire);
-				base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
-				base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.Nitro);
+				base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.NitroFire);
+				base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
+				base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.Nitro);
 				this.m_IsSecondEffectActive = true;
 			}
 			else if (!this.m_IsSecondEffectActive)
@@ -237,10 +237,10 @@ namespace NNRaceState
 					// progress 0.5 and a value of 0.625.
 					float progress = UnityEngine.Mathf.Clamp01(1f - this.m_CurSecondEffectDelay / this.m_MaxSecondEffectDelay);
 					float timeScale = UnityEngine.Mathf.Lerp(1f, 0.25f, progress);
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(2);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(2);
 					effectArgs[0] = 1;
 					effectArgs[1] = timeScale;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
 			}
 			float gauge = this.mNitroGauge.GetValue();
@@ -263,7 +263,7 @@ namespace NNRaceState
 		/// </summary>
 		protected override void CheckStop(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			if (this.m_IsSecondEffectActive)
 			{
 				// This block runs again on every frame while the gauge stays at 1 or below.
@@ -271,12 +271,12 @@ namespace NNRaceState
 				{
 					if (!this.IsAirborne())
 					{
-						NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+						NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
 						if (!this.mIsFeverBoost.GetValue())
 						{
-							base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.NitroEnd);
+							base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.NitroEnd);
 						}
 					}
 				}
@@ -285,26 +285,26 @@ namespace NNRaceState
 			{
 				if (!this.IsAirborne())
 				{
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
 					if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 					{
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 					}
 					else
 					{
-						base.m_Controller.uvt.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+						base.m_Controller.m_RaceEffectController.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 					}
-					base.m_Controller.uvx.DoStop(NNRaceDefines.Game.SoundType.Nitro);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+					base.m_Controller.m_RaceSoundContoller.DoStop(NNRaceDefines.Game.SoundType.Nitro);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
 					if (!this.mIsFeverBoost.GetValue())
 					{
-						base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
+						base.m_Controller.m_RacePartsController.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 					}
 					if (isSingleBooster)
 					{
-						base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
+						base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 						NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 					}
 					// These lines mirror the end path in Activate, so keep the two in step. Only
@@ -313,7 +313,7 @@ namespace NNRaceState
 					this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
 					this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
 					this.mIsNitro.SetValue(false);
-					this.SendState(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.tmo(0));
+					this.SendState(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.Create(0));
 					this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
 					this.SetChangeState(false);
 				}
@@ -331,7 +331,7 @@ namespace NNRaceState
 		
 		protected override bool IsAirborne()
 		{
-			return !this.mDynamicID.vdg;
+			return !this.mDynamicID.IsGrounded;
 		}
 		
 		public override void Reset()
@@ -348,7 +348,7 @@ namespace NNRaceState
 			{
 			case NNRaceDefines.StateEvent.ID.UseNitroByActionJump:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					break;
@@ -357,9 +357,9 @@ namespace NNRaceState
 				{
 					// The gauge is held within 0 to 60 before starting. Example: 58 + 5 gives 60.
 					float gauge = this.mNitroGauge.GetValue();
-					gauge += StaticCaches.FloatConverter.twd(args[0]);
+					gauge += StaticCaches.FloatConverter.Convert(args[0]);
 					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					break;
@@ -368,7 +368,7 @@ namespace NNRaceState
 			// the ground boost.
 			case NNRaceDefines.StateEvent.ID.UseNitroToAir:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = false;
 					this.Activate(activateArgs);
 					break;
@@ -377,13 +377,13 @@ namespace NNRaceState
 			case NNRaceDefines.StateEvent.ID.AddBoosterDuration:
 				{
 					float gauge = this.mNitroGauge.GetValue();
-					gauge += StaticCaches.FloatConverter.twd(args[0]);
+					gauge += StaticCaches.FloatConverter.Convert(args[0]);
 					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
 					break;
 				}
 			case NNRaceDefines.StateEvent.ID.UseNitro:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					// When the boost is already on, Activate returns early. So a running second
@@ -393,10 +393,10 @@ namespace NNRaceState
 					{
 						if (!this.IsAirborne())
 						{
-							base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
-							base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
-							base.m_Controller.uvq.DoStop(NNRaceDefines.Game.AnimationType.NitroEnd);
-							base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
+							base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
+							base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
+							base.m_Controller.m_RaceAnimationController.DoStop(NNRaceDefines.Game.AnimationType.NitroEnd);
+							base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
 						}
 					}
 					break;

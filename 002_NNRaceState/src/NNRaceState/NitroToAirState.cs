@@ -49,7 +49,7 @@ namespace NNRaceState
 			this.mNitroAirGauge.SetValue(airGauge);
 			this.mIsNitroToAir.SetValue(true);
 			this.mNitroToAirGauge.SetValue(airGauge);
-			this.SendState(NNRaceDefines.StateEvent.ID.UseNitroToAir, StaticCaches.ArgumentArrayFactory.tmo(0));
+			this.SendState(NNRaceDefines.StateEvent.ID.UseNitroToAir, StaticCaches.ArgumentArrayFactory.Create(0));
 		}
 		
 		protected override void UpdateBehaviour(float deltaTime)

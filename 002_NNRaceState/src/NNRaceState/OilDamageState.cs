@@ -21,13 +21,13 @@ namespace NNRaceState
 			this.mCurOil = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_CurOil;
 			this.mIsStun = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsStun;
 			// The oil floor is 10 only when both vdf and vgh are set. Otherwise oil can drop to 0.
-			this.m_MinOilGauge = ((!this.mDynamicID.vdf || !NNBase.Singleton<NNRaceTargetData>.zuu.vgb.vgh) ? 0f : 10f);
+			this.m_MinOilGauge = ((!this.mDynamicID.vdf || !NNBase.Singleton<NNRaceTargetData>.Instance.vgb.vgh) ? 0f : 10f);
 		}
 		
 		protected override bool CanEnter()
 		{
-			// Entry requires vdg, the same test NitroState uses for not airborne.
-			return base.CanEnter() && this.mDynamicID.vdg;
+			// Entry requires IsGrounded, the same test NitroState uses for not airborne.
+			return base.CanEnter() && this.mDynamicID.IsGrounded;
 		}
 		
 		public override void Activate(params object[] args)
@@ -37,7 +37,7 @@ namespace NNRaceState
 			{
 				// A stunned car takes no damage, and damage of 0 or less is ignored. Example: 20 *
 				// 0.5 = 10, so oil 15 with a floor of 10 ends at 10.
-				float damage = StaticCaches.FloatConverter.twd(args[0]) * this.CrashSpeedFactor.GetValue();
+				float damage = StaticCaches.FloatConverter.Convert(args[0]) * this.CrashSpeedFactor.GetValue();
 				if (damage > 0f)
 				{
 					float oil = this.mCurOil.GetValue();
@@ -68,12 +68,12 @@ namespace NNRaceState
 			if (eventId == NNRaceDefines.StateEvent.ID.Damage)
 			{
 				// Multi mode never changes oil here, and zero damage never activates the state.
-				if (!NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Multi))
+				if (!NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Multi))
 				{
-					float damage = StaticCaches.FloatConverter.twd(args[0]);
+					float damage = StaticCaches.FloatConverter.Convert(args[0]);
 					if (damage != 0f)
 					{
-						object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+						object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 						activateArgs[0] = damage;
 						this.Activate(activateArgs);
 					}
