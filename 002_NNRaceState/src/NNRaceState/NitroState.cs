@@ -53,7 +53,7 @@ namespace NNRaceState
 		
 		private NNBase.Security.NNSecure_bool mForceMultiBooster;
 		
-		public NitroState(bool enable, int stateType, params object[] args) : base(enable, stateType, args)
+		public NitroState(bool bIsRecyclePooling, int nPoolIndex, params object[] args) : base(bIsRecyclePooling, nPoolIndex, args)
 		{
 			this.mNitroGauge = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_NitroGauge;
 			this.mIsNitro = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsNitro;

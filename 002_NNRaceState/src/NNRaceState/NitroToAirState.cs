@@ -17,7 +17,7 @@ namespace NNRaceState
 		
 		private NNBase.Security.NNSecure_bool mIsNitroToAir;
 		
-		public NitroToAirState(bool enable, int stateType, params object[] args) : base(enable, stateType, args)
+		public NitroToAirState(bool bIsRecyclePooling, int nPoolIndex, params object[] args) : base(bIsRecyclePooling, nPoolIndex, args)
 		{
 			this.mNitroGauge = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_NitroGauge;
 			this.mIsNitro = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsNitro;

@@ -16,7 +16,7 @@ namespace NNRaceState
 		
 		private readonly float m_MinOilGauge;
 		
-		public OilDamageState(bool enable, int stateType, params object[] args) : base(enable, stateType, args)
+		public OilDamageState(bool bIsRecyclePooling, int nPoolIndex, params object[] args) : base(bIsRecyclePooling, nPoolIndex, args)
 		{
 			this.mCurOil = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_CurOil;
 			this.mIsStun = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsStun;
