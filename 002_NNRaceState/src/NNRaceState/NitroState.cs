@@ -137,16 +137,15 @@ namespace NNRaceState
 				// Restarting the delay lets the second phase play again for every new boost.
 				this.m_CurSecondEffectDelay = this.m_MaxSecondEffectDelay;
 				this.m_IsSecondEffectActive = false;
-				// The stop paths subtract the same literal 3f. Keep the two amounts equal so the
-				// factor returns to its earlier value.
-				this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() + 3f);
+				// The stop paths subtract the same m_AddNitroAccelAmount, so the factor returns to
+				// its earlier value.
+				this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() + m_AddNitroAccelAmount);
 				this.mAddLimitSpeedFactor.SetValue(this.mAddLimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue());
 				// The added speed is set here, not added to. Example: MaxSpeedKm 200 with factors
 				// 0.1 and 0.05 gives 30.
 				this.mAddedSpeedKm.SetValue(this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue()));
 				this.mIsNitro.SetValue(true);
-				int nitroCount = this.mRecordNitroCount.GetValue() + 1;
-				this.mRecordNitroCount.SetValue(nitroCount);
+				this.mRecordNitroCount.SetValue(this.mRecordNitroCount.GetValue() + 1);
 				// This request fires later in CheckStop, once the gauge falls to 5 or less.
 				this.m_IsRequestJumpCar = (isSingleBooster && this.mDynamicID.vdf);
 				this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
@@ -183,7 +182,7 @@ namespace NNRaceState
 				base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 				NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 			}
-			this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - 3f);
+			this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - m_AddNitroAccelAmount);
 			// A remainder at or below 0.001 snaps to 0, so float drift cannot leave a tiny or
 			// negative bonus. Example: 0.05 - 0.05 gives 0.
 			this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
@@ -309,7 +308,7 @@ namespace NNRaceState
 					}
 					// These lines mirror the end path in Activate, so keep the two in step. Only
 					// this path raises UseShockWave.
-					this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - 3f);
+					this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - m_AddNitroAccelAmount);
 					this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
 					this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
 					this.mIsNitro.SetValue(false);
