@@ -41,35 +41,34 @@ namespace NNRaceState
             // paramArr[0] is the AttackPattern and paramArr[1] is a bool summon flag. Further
             // params are ignored.
             Boss.AttackPattern pattern = (Boss.AttackPattern)paramArr[0];
-            Boss.AttackPattern pParam = pattern;
             m_IsSummonPattern = (bool)paramArr[1];
 
-            float duration = pParam.attack_Duration.Cast;
+            float duration = pattern.attack_Duration.Cast;
             // Fire data is rebuilt from scratch on every cast.
-            pParam.FireDataArr.Clear();
+            pattern.FireDataArr.Clear();
 
-            // pParam.amount must not exceed Launcher.Length, or indices[i] below goes out of
+            // pattern.amount must not exceed Launcher.Length, or indices[i] below goes out of
             // range.
-            int[] indices = this.CreateShuffledIndices(pParam.Launcher.Length);
+            int[] indices = this.CreateShuffledIndices(pattern.Launcher.Length);
             //fire 정보 초기화
-            for (int j = 0; j < pParam.count; j++)
+            for (int j = 0; j < pattern.count; j++)
             {
-                pParam.FireDataArr.Add(new Bullet.FireData());
+                pattern.FireDataArr.Add(new Bullet.FireData());
              
-                pParam.FireDataArr[j].Initialize(pParam.amount);
-                for (int i = 0; i < pParam.amount; i++)
+                pattern.FireDataArr[j].Initialize(pattern.amount);
+                for (int i = 0; i < pattern.amount; i++)
                 {
                     // Every fire in the pattern uses the same shuffled launcher order.
-                    pParam.FireDataArr[j].Setting(i, indices[i]);
+                    pattern.FireDataArr[j].Setting(i, indices[i]);
                 }
             }
 
             
-            foreach (var fireData in pParam.FireDataArr)
+            foreach (var fireData in pattern.FireDataArr)
             {
                 foreach (int at in fireData.m_LauncherIndex)
                 {
-                    switch (pParam.atk_Type)
+                    switch (pattern.atk_Type)
                     {
                         case Boss.ATK_Type.MissileArea:
                         case Boss.ATK_Type.MissileArea_Tracking:
@@ -110,7 +109,7 @@ namespace NNRaceState
                 }
 
                 // Cast sounds play once per fire, not once per launcher.
-                switch (pParam.atk_Type)
+                switch (pattern.atk_Type)
                 {
                     case Boss.ATK_Type.MissileArea_Rot_Tracking:
                     {
@@ -129,9 +128,9 @@ namespace NNRaceState
 
 
             }
-            mPattern.Add(pParam);
+            mPattern.Add(pattern);
             m_CurDuration.Add(duration);
-            m_Controller.m_RaceAnimationController.DoPlay(pParam.m_AttackCastAniType);
+            m_Controller.m_RaceAnimationController.DoPlay(pattern.m_AttackCastAniType);
         }
 
         /// <summary>
@@ -140,14 +139,14 @@ namespace NNRaceState
         /// </summary>
         protected int[] CreateShuffledIndices(int nNum)
         {
-            int[] tempArray = new int[nNum];
+            int[] shuffled = new int[nNum];
 
-            int[] array = new int[nNum];
+            int[] ordered = new int[nNum];
             int[] visited = new int[nNum];
 
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < ordered.Length; i++)
             {
-                array[i] = i;
+                ordered[i] = i;
                 // nNum is never a valid index, so it marks slots that have not been picked yet.
                 visited[i] = nNum;
             }
@@ -167,10 +166,10 @@ namespace NNRaceState
                     }
                 }
 
-                tempArray[i] = array[rand];
+                shuffled[i] = ordered[rand];
                 visited[i] = rand;
             }
-            return tempArray;
+            return shuffled;
         }
         protected override void UpdateBehaviour(float deltaTime)
         {
@@ -247,10 +246,8 @@ namespace NNRaceState
                 // animation played before everything is cleared and the state ends.
                 case StateEvent.ID.VersusEnd:
                 {
-                    NNRaceStructure.Boss.AttackPattern pattern;
-                    foreach(var pat in mPattern)
+                    foreach(var pattern in mPattern)
                     {
-                        pattern = pat;
                          m_Controller.m_RaceColliderController.SetEnable( pattern.m_SubColliderType, false);
                          m_Controller.m_RaceAnimationController.DoPlay(pattern.m_AttackEndAniType);
                     }
