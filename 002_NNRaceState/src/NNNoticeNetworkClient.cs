@@ -413,7 +413,7 @@ public abstract partial class NNNoticeNetworkClient : MonoBehaviour
 	{
 		// Both streams start from the same seed, so equal seeds always reproduce the same rand and
 		// rand_hurdle sequences.
-		m_holdrand = m_holdrand_hurdle = (long)seed;
+		m_holdrand = m_holdrand_hurdle = seed;
 	}
 
 	public void SendNoticeTCP()
