@@ -65,17 +65,17 @@ namespace NNRaceUtils
 			
 			// Vector3.Angle lies in 0..180, so this is 180 minus the angle. For example, b at 20°
 			// off a's forward gives 160, which counts as Front.
-			float cosTheta = Mathf.Abs(Vector3.Angle(aTargetDir, aDir) - 180);
-			// The threshold is 32.5 degrees, not a cosine. Within 32.5° of forward is Front,
+			float angleFromBack = Mathf.Abs(Vector3.Angle(aTargetDir, aDir) - 180);
+			// The threshold is 32.5 degrees. Within 32.5° of forward is Front,
 			// within 32.5° of backward is Back, and anything else is a side.
-			float fCos45 = 32.5f;
+			float fConeAngle = 32.5f;
 			
-			if(cosTheta >= 180 - fCos45)
+			if(angleFromBack >= 180 - fConeAngle)
 			{
 				// A jumping b that is neither weaker nor flat turns a front hit into Bottom.
 				eResult = ((b.IsPrevJumping() && !b.IsWeaker() && !b.IsFlat()) ? CollisionWhere.Bottom : CollisionWhere.Front);
 			}
-			else if(cosTheta <= fCos45)
+			else if(angleFromBack <= fConeAngle)
 			{
 				eResult = (a.IsPrevJumping() ? CollisionWhere.Top : CollisionWhere.Back);
 			}
