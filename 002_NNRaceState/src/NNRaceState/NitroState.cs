@@ -21,7 +21,7 @@ namespace NNRaceState
 		{
 			get
 			{
-				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_LimitSpeedFactor);
+				return base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_LimitSpeedFactor);
 			}
 		}
 		
@@ -29,7 +29,7 @@ namespace NNRaceState
 		{
 			get
 			{
-				return base.vld.__n4a64a107f0cb32536e5bce6c(NxAbilitySystemDefines.eAbilityType.AB_Param_AddBoosterLimitSpeedFactor);
+				return base.mAbility.GetAbilityParam(NxAbilitySystemDefines.eAbilityType.AB_Param_AddBoosterLimitSpeedFactor);
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace NNRaceState
 		
 		private NNBase.Security.NNSecure_bool mForceMultiBooster;
 		
-		public NitroState(bool enable, int stateType, params object[] args) : base(enable, stateType, args)
+		public NitroState(bool bIsRecyclePooling, int nPoolIndex, params object[] args) : base(bIsRecyclePooling, nPoolIndex, args)
 		{
 			this.mNitroGauge = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_NitroGauge;
 			this.mIsNitro = (this.mDynamicState as NNRacePlayerParameter.PlayerDynamic.State).m_IsNitro;
@@ -88,48 +88,48 @@ namespace NNRaceState
 		{
 			base.Activate(args);
 			// args[0] must be present. It carries the on/off request.
-			bool isOn = StaticCaches.BoolConverter.tum(args[0]);
+			bool isOn = StaticCaches.BoolConverter.Convert(args[0]);
 			// A request for the current on/off value is only reported again and returns. Without
 			// this, a repeated start would add the accel and limit bonuses twice, and a repeated
 			// stop would subtract them twice.
-			if (this.mIsNitro.ieq() == isOn)
+			if (this.mIsNitro.GetValue() == isOn)
 			{
-				this.ddn(isOn);
+				this.SetChangeState(isOn);
 				return;
 			}
 			// An airborne start is allowed even with an empty gauge.
 			bool isAirborneStart = isOn && this.IsAirborne();
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			// A start request that fails this test only reports the boost as still off. The
 			// end-of-boost path below would take off bonuses that were never added.
-			if (isOn && (this.mNitroGauge.ieo() > 0f || isAirborneStart))
+			if (isOn && (this.mNitroGauge.GetValue() > 0f || isAirborneStart))
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
 					// The screen effect argument follows the phase: 0 at start, 1 during the delay
 					// ramp, 2 when the second phase begins.
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 0;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
-					base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.NitroSlowScene);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.NitroSlowScene);
 					// Stays muted until the second phase unmutes it under the same condition.
 					base.m_Controller.uvz.SetMute(true);
 				}
 				else if (!isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 0;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
-					base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.NitroTransform);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.NitroTransform);
 				}
-				base.m_Controller.uvr.DoPlay(NNRaceDefines.Game.PartsType.Nitro);
-				base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
-				base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
-				base.m_Controller.uwe.DoPlay(NxCutinSystemDefines.eCutinType.Nitro, 0f, false);
-				base.m_Controller.uwa.DoPlay(NNRaceDefines.Game.VoiceType.Nitro);
+				base.m_Controller.m_RacePartsController.DoPlay(NNRaceDefines.Game.PartsType.Nitro);
+				base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
+				base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
+				base.m_Controller.m_RaceCutinController.DoPlay(NxCutinSystemDefines.eCutinType.Nitro, 0f, false);
+				base.m_Controller.m_RaceVoiceController.DoPlay(NNRaceDefines.Game.VoiceType.Nitro);
 				if (isSingleBooster)
 				{
-					base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, true);
+					base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, true);
 					// Enemy-to-enemy collisions are ignored only during a single-booster boost.
 					// Both end paths turn them back on.
 					NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", true);
@@ -137,124 +137,123 @@ namespace NNRaceState
 				// Restarting the delay lets the second phase play again for every new boost.
 				this.m_CurSecondEffectDelay = this.m_MaxSecondEffectDelay;
 				this.m_IsSecondEffectActive = false;
-				// The stop paths subtract the same literal 3f. Keep the two amounts equal so the
-				// factor returns to its earlier value.
-				this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() + 3f);
-				this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a(this.mAddLimitSpeedFactor.ieo() + this.AddBoosterLimitSpeedFactor.cgt());
+				// The stop paths subtract the same m_AddNitroAccelAmount, so the factor returns to
+				// its earlier value.
+				this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() + m_AddNitroAccelAmount);
+				this.mAddLimitSpeedFactor.SetValue(this.mAddLimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue());
 				// The added speed is set here, not added to. Example: MaxSpeedKm 200 with factors
 				// 0.1 and 0.05 gives 30.
-				this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.AddBoosterLimitSpeedFactor.cgt()));
-				this.mIsNitro.__nab897fbdedfa502b2d839b6a(true);
-				int nitroCount = this.mRecordNitroCount.iel() + 1;
-				this.mRecordNitroCount.__nab897fbdedfa502b2d839b6a(nitroCount);
+				this.mAddedSpeedKm.SetValue(this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.AddBoosterLimitSpeedFactor.GetValue()));
+				this.mIsNitro.SetValue(true);
+				this.mRecordNitroCount.SetValue(this.mRecordNitroCount.GetValue() + 1);
 				// This request fires later in CheckStop, once the gauge falls to 5 or less.
 				this.m_IsRequestJumpCar = (isSingleBooster && this.mDynamicID.vdf);
-				this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
-				this.ddn(true);
+				this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterStart);
+				this.SetChangeState(true);
 				return;
 			}
 			if (isOn)
 			{
-				this.ddn(false);
+				this.SetChangeState(false);
 				return;
 			}
-			if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+			if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 			{
-				NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
+				NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
 			}
-			if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+			if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 			{
-				base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+				base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 			}
 			else
 			{
-				base.m_Controller.uvt.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+				base.m_Controller.m_RaceEffectController.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 			}
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-			base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
-			base.m_Controller.uvx.DoStop(NNRaceDefines.Game.SoundType.Nitro);
-			if (!this.mIsFeverBoost.ieq())
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+			base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
+			base.m_Controller.m_RaceSoundContoller.DoStop(NNRaceDefines.Game.SoundType.Nitro);
+			if (!this.mIsFeverBoost.GetValue())
 			{
-				base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
+				base.m_Controller.m_RacePartsController.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 			}
 			if (isSingleBooster)
 			{
-				base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
+				base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 				NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 			}
-			this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() - 3f);
+			this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - m_AddNitroAccelAmount);
 			// A remainder at or below 0.001 snaps to 0, so float drift cannot leave a tiny or
 			// negative bonus. Example: 0.05 - 0.05 gives 0.
-			this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a((this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt()));
+			this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
 			// The added speed is only lowered, never raised, to the cap without the booster share.
 			// Example: 200 * (0.1 + 0) = 20, so 30 drops to 20.
-			this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
-			this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
+			this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
+			this.mIsNitro.SetValue(false);
 			this.m_IsRequestJumpCar = false;
-			this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
-			this.ddn(false);
+			this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
+			this.SetChangeState(false);
 		}
 		
-		protected override void __nffe679bb831c95b67dc17819(float deltaTime)
+		protected override void UpdateBehaviour(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			// The countdown is held within 0 to 0.75 s.
 			this.m_CurSecondEffectDelay = UnityEngine.Mathf.Clamp(this.m_CurSecondEffectDelay - deltaTime, 0f, this.m_MaxSecondEffectDelay);
 			if (!this.m_IsSecondEffectActive && this.m_CurSecondEffectDelay <= 0f)
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 2;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 					base.m_Controller.uvz.SetMute(false);
 				}
 				else if (!isSingleBooster)
 				{
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					effectArgs[0] = 2;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
-				if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+				if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 				{
-					base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+					base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 				}
 				else
 				{
-					base.m_Controller.uvt.DoPlay((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+					base.m_Controller.m_RaceEffectController.DoPlay((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 				}
-				base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.NitroFire);
-				base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
-				base.m_Controller.uvx.DoPlay(NNRaceDefines.Game.SoundType.Nitro);
+				base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.NitroFire);
+				base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
+				base.m_Controller.m_RaceSoundContoller.DoPlay(NNRaceDefines.Game.SoundType.Nitro);
 				this.m_IsSecondEffectActive = true;
 			}
 			else if (!this.m_IsSecondEffectActive)
 			{
-				if (!this.mIsExtremeJump.ieq() && isSingleBooster)
+				if (!this.mIsExtremeJump.GetValue() && isSingleBooster)
 				{
 					// The value eases from 1 to 0.25 over the delay. Example: 0.375 s left gives
 					// progress 0.5 and a value of 0.625.
 					float progress = UnityEngine.Mathf.Clamp01(1f - this.m_CurSecondEffectDelay / this.m_MaxSecondEffectDelay);
 					float timeScale = UnityEngine.Mathf.Lerp(1f, 0.25f, progress);
-					object[] effectArgs = StaticCaches.ArgumentArrayFactory.tmo(2);
+					object[] effectArgs = StaticCaches.ArgumentArrayFactory.Create(2);
 					effectArgs[0] = 1;
 					effectArgs[1] = timeScale;
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStart(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, effectArgs);
 				}
 			}
-			float gauge = this.mNitroGauge.ieo();
+			float gauge = this.mNitroGauge.GetValue();
 			// The added speed grows 2 per second while gauge remains or the car is airborne, held
 			// between 0 and the current cap.
 			if (gauge > 0f || this.IsAirborne())
 			{
-				float addedSpeed = this.mAddedSpeedKm.ieo();
-				addedSpeed = UnityEngine.Mathf.Clamp(addedSpeed + 2f * deltaTime, 0f, this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo()));
-				this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(addedSpeed);
+				float addedSpeed = this.mAddedSpeedKm.GetValue();
+				addedSpeed = UnityEngine.Mathf.Clamp(addedSpeed + 2f * deltaTime, 0f, this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue()));
+				this.mAddedSpeedKm.SetValue(addedSpeed);
 			}
 			// The gauge drains even while airborne, floored at 0.
 			gauge -= deltaTime;
-			this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Max(gauge, 0f));
+			this.mNitroGauge.SetValue(UnityEngine.Mathf.Max(gauge, 0f));
 		}
 		
 		/// <summary>
@@ -263,67 +262,67 @@ namespace NNRaceState
 		/// </summary>
 		protected override void CheckStop(float deltaTime)
 		{
-			bool isSingleBooster = !this.mForceMultiBooster.ieq() && NNBase.Singleton<NNRaceTargetData>.zuu.vgb.cxy(NxContentsDefines.eBaseGameMode.Single);
+			bool isSingleBooster = !this.mForceMultiBooster.GetValue() && NNBase.Singleton<NNRaceTargetData>.Instance.vgb.IsGameMode(NxContentsDefines.eBaseGameMode.Single);
 			if (this.m_IsSecondEffectActive)
 			{
 				// This block runs again on every frame while the gauge stays at 1 or below.
-				if (this.mNitroGauge.ieo() <= 1f)
+				if (this.mNitroGauge.GetValue() <= 1f)
 				{
 					if (!this.IsAirborne())
 					{
-						NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-						if (!this.mIsFeverBoost.ieq())
+						NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+						if (!this.mIsFeverBoost.GetValue())
 						{
-							base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.NitroEnd);
+							base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.NitroEnd);
 						}
 					}
 				}
 			}
-			if (this.mNitroGauge.ieo() <= 0f)
+			if (this.mNitroGauge.GetValue() <= 0f)
 			{
 				if (!this.IsAirborne())
 				{
-					NNBase.Singleton<NNRaceGlobalInterface>.zuu.vfr.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.tmo(0));
-					if (base.vld.__nffe679bb831c95b67dc17819(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
+					NNBase.Singleton<NNRaceGlobalInterface>.Instance.m_ScreenEffectManager.DoStop(NNRaceDefines.Game.ScreenEffect.Nitro, this.mDynamicID.vde, StaticCaches.ArgumentArrayFactory.Create(0));
+					if (base.mAbility.CompareValue(NxAbilitySystemDefines.eAbilityType.AB_Param_TransformHyperBooster, 0f, NxCommonDefines.eCompareOperator.More))
 					{
-						base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
+						base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.HyperBooster_FrontEffect);
 					}
 					else
 					{
-						base.m_Controller.uvt.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
+						base.m_Controller.m_RaceEffectController.DoStop((!isSingleBooster) ? NNRaceDefines.Game.EffectType.NitroHeatWave : NNRaceDefines.Game.EffectType.OverdriveBoost_HoodFire);
 					}
-					base.m_Controller.uvx.DoStop(NNRaceDefines.Game.SoundType.Nitro);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
-					base.m_Controller.uvt.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
-					if (!this.mIsFeverBoost.ieq())
+					base.m_Controller.m_RaceSoundContoller.DoStop(NNRaceDefines.Game.SoundType.Nitro);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroStart);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroHeatWave);
+					base.m_Controller.m_RaceEffectController.DoStop(NNRaceDefines.Game.EffectType.NitroFire);
+					if (!this.mIsFeverBoost.GetValue())
 					{
-						base.m_Controller.uvr.DoStop(NNRaceDefines.Game.PartsType.Nitro);
+						base.m_Controller.m_RacePartsController.DoStop(NNRaceDefines.Game.PartsType.Nitro);
 					}
 					if (isSingleBooster)
 					{
-						base.m_Controller.uvv.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
+						base.m_Controller.m_RaceColliderController.SetEnable(NNRaceDefines.Game.ColliderParts.Nitro, false);
 						NNRaceUtils.Physics.IgnoreLayerCollision("NNEnemy", "NNEnemy", false);
 					}
 					// These lines mirror the end path in Activate, so keep the two in step. Only
 					// this path raises UseShockWave.
-					this.mAddAccelFactor.__nab897fbdedfa502b2d839b6a(this.mAddAccelFactor.ieo() - 3f);
-					this.mAddLimitSpeedFactor.__nab897fbdedfa502b2d839b6a((this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.ieo() - this.AddBoosterLimitSpeedFactor.cgt()));
-					this.mAddedSpeedKm.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Min(this.mAddedSpeedKm.ieo(), this.MaxSpeedKm * (this.LimitSpeedFactor.cgt() + this.mAddLimitSpeedFactor.ieo())));
-					this.mIsNitro.__nab897fbdedfa502b2d839b6a(false);
-					this.__n67586e98fad27da0b9968bc0(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.tmo(0));
-					this.ddn(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
-					this.ddn(false);
+					this.mAddAccelFactor.SetValue(this.mAddAccelFactor.GetValue() - m_AddNitroAccelAmount);
+					this.mAddLimitSpeedFactor.SetValue((this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue() <= 0.001f) ? 0f : (this.mAddLimitSpeedFactor.GetValue() - this.AddBoosterLimitSpeedFactor.GetValue()));
+					this.mAddedSpeedKm.SetValue(UnityEngine.Mathf.Min(this.mAddedSpeedKm.GetValue(), this.MaxSpeedKm * (this.LimitSpeedFactor.GetValue() + this.mAddLimitSpeedFactor.GetValue())));
+					this.mIsNitro.SetValue(false);
+					this.SendState(NNRaceDefines.StateEvent.ID.UseShockWave, StaticCaches.ArgumentArrayFactory.Create(0));
+					this.RegisterEvent(NxAbilitySystemDefines.eOccurEvent.BoosterEnd);
+					this.SetChangeState(false);
 				}
 			}
 			if (this.m_IsRequestJumpCar)
 			{
-				if (this.mNitroGauge.ieo() <= 5f)
+				if (this.mNitroGauge.GetValue() <= 5f)
 				{
 					// The flag is cleared right after, so the jump fires once per boost.
-					this.dhf();
+					this.RequestJumpCar();
 					this.m_IsRequestJumpCar = false;
 				}
 			}
@@ -331,7 +330,7 @@ namespace NNRaceState
 		
 		protected override bool IsAirborne()
 		{
-			return !this.mDynamicID.vdg;
+			return !this.mDynamicID.IsGrounded;
 		}
 		
 		public override void Reset()
@@ -341,14 +340,14 @@ namespace NNRaceState
 			this.m_IsRequestJumpCar = false;
 		}
 		
-		public override void __nbeead77994cf573341ec17b5(NNRaceDefines.StateEvent.ID eventId, params object[] args)
+		public override void OnStateEvent(NNRaceDefines.StateEvent.ID eventId, params object[] args)
 		{
-			base.__nbeead77994cf573341ec17b5(eventId, args);
+			base.OnStateEvent(eventId, args);
 			switch (eventId)
 			{
 			case NNRaceDefines.StateEvent.ID.UseNitroByActionJump:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					break;
@@ -356,10 +355,10 @@ namespace NNRaceState
 			case NNRaceDefines.StateEvent.ID.UseNitroByAbility:
 				{
 					// The gauge is held within 0 to 60 before starting. Example: 58 + 5 gives 60.
-					float gauge = this.mNitroGauge.ieo();
-					gauge += StaticCaches.FloatConverter.twd(args[0]);
-					this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					float gauge = this.mNitroGauge.GetValue();
+					gauge += StaticCaches.FloatConverter.Convert(args[0]);
+					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					break;
@@ -368,7 +367,7 @@ namespace NNRaceState
 			// the ground boost.
 			case NNRaceDefines.StateEvent.ID.UseNitroToAir:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = false;
 					this.Activate(activateArgs);
 					break;
@@ -376,14 +375,14 @@ namespace NNRaceState
 			// This extends the gauge without starting a boost.
 			case NNRaceDefines.StateEvent.ID.AddBoosterDuration:
 				{
-					float gauge = this.mNitroGauge.ieo();
-					gauge += StaticCaches.FloatConverter.twd(args[0]);
-					this.mNitroGauge.__nab897fbdedfa502b2d839b6a(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
+					float gauge = this.mNitroGauge.GetValue();
+					gauge += StaticCaches.FloatConverter.Convert(args[0]);
+					this.mNitroGauge.SetValue(UnityEngine.Mathf.Clamp(gauge, 0f, 60f));
 					break;
 				}
 			case NNRaceDefines.StateEvent.ID.UseNitro:
 				{
-					object[] activateArgs = StaticCaches.ArgumentArrayFactory.tmo(1);
+					object[] activateArgs = StaticCaches.ArgumentArrayFactory.Create(1);
 					activateArgs[0] = true;
 					this.Activate(activateArgs);
 					// When the boost is already on, Activate returns early. So a running second
@@ -393,10 +392,10 @@ namespace NNRaceState
 					{
 						if (!this.IsAirborne())
 						{
-							base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
-							base.m_Controller.uvt.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
-							base.m_Controller.uvq.DoStop(NNRaceDefines.Game.AnimationType.NitroEnd);
-							base.m_Controller.uvq.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
+							base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroStart);
+							base.m_Controller.m_RaceEffectController.DoPlay(NNRaceDefines.Game.EffectType.NitroFire);
+							base.m_Controller.m_RaceAnimationController.DoStop(NNRaceDefines.Game.AnimationType.NitroEnd);
+							base.m_Controller.m_RaceAnimationController.DoPlay(NNRaceDefines.Game.AnimationType.Nitro);
 						}
 					}
 					break;
