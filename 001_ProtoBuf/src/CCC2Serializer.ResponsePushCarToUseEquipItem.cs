@@ -5,7 +5,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because a subclass could carry members this writer
         // would silently drop. Subtypes throw instead of being written as a truncated base
         // message.
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.PushCar))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.PushCar))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.PushCar), obj.GetType());
         }
@@ -47,54 +47,54 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field and registered with
                     // NoteObject, so reference tracking sees the same object that is later
                     // returned.
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.car_id1 = source.ReadInt32();
                     break;
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.car_id2 = source.ReadInt32();
                     break;
                 }
             case 3:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.car_line1 = source.ReadInt32();
                     break;
                 }
             case 4:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.car_line2 = source.ReadInt32();
                     break;
                 }
             case 5:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.type = source.ReadInt32();
                     break;
                 }
             case 6:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     obj.netseq = source.ReadInt64();
                     break;
@@ -103,9 +103,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
             // keeps them for the AppendExtensionData call on write.
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -114,9 +114,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     }
     // An empty payload still yields a fresh default instance, never null. Callers can therefore
     // rely on a non-null result.
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.PushCar()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.PushCar(), source);
     }
     return obj;
     }
@@ -126,7 +126,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.ReconnectLoginResult obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.ReconnectLoginResult))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.ReconnectLoginResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.ReconnectLoginResult), obj.GetType());
         }
@@ -153,9 +153,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult(), source);
                     }
                     bool result = source.ReadBoolean();
                     obj.result = result;
@@ -163,9 +163,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult(), source);
                     }
                     // A missing or null string leaves any existing encrypted_key in place when
                     // reading into a supplied instance, rather than clearing it.
@@ -178,18 +178,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.ReconnectLoginResult(), source);
     }
     return obj;
     }
@@ -199,7 +199,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.Reloading obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.Reloading))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.Reloading))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.Reloading), obj.GetType());
         }
@@ -217,9 +217,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.Reloading()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.Reloading(), source);
                     }
                     int randSeed = source.ReadInt32();
                     obj.rand_seed = randSeed;
@@ -227,18 +227,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.Reloading()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.Reloading(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.Reloading()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.Reloading(), source);
     }
     return obj;
     }
@@ -248,7 +248,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.SetBotPlayer obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.SetBotPlayer))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.SetBotPlayer))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.SetBotPlayer), obj.GetType());
         }
@@ -266,9 +266,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer(), source);
                     }
                     int actorId = source.ReadInt32();
                     obj.actor_id = actorId;
@@ -276,18 +276,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetBotPlayer(), source);
     }
     return obj;
     }
@@ -296,7 +296,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.SetOffline obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.SetOffline))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.SetOffline))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.SetOffline), obj.GetType());
         }
@@ -317,18 +317,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetOffline()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetOffline(), source);
                     }
                     obj.actor_id = source.ReadInt32();
                     break;
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetOffline()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetOffline(), source);
                     }
                     bool isOffline = source.ReadBoolean();
                     obj.is_offline = isOffline;
@@ -336,18 +336,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetOffline()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetOffline(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.SetOffline()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.SetOffline(), source);
     }
     return obj;
     }
@@ -357,7 +357,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.TransferServer obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.TransferServer))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.TransferServer))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.TransferServer), obj.GetType());
         }
@@ -381,9 +381,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.TransferServer()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.TransferServer(), source);
                     }
                     bool isSuccess = source.ReadBoolean();
                     obj.is_success = isSuccess;
@@ -391,9 +391,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.TransferServer()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.TransferServer(), source);
                     }
                     // As in ReconnectLoginResult, a null string read here does not overwrite a
                     // value already present.
@@ -406,18 +406,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.TransferServer()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.TransferServer(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.TransferServer()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.TransferServer(), source);
     }
     return obj;
     }
@@ -427,7 +427,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.UdpConnectRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.UdpConnectRequest))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.UdpConnectRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.UdpConnectRequest), obj.GetType());
         }
@@ -451,27 +451,27 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest(), source);
                     }
                     obj.udp_addr = source.ReadInt32();
                     break;
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest(), source);
                     }
                     obj.udp_port = source.ReadInt32();
                     break;
                 }
             case 3:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest(), source);
                     }
                     long gameSessionId = source.ReadInt64();
                     obj.game_session_id = gameSessionId;
@@ -479,18 +479,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UdpConnectRequest(), source);
     }
     return obj;
     }
@@ -499,7 +499,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo), obj.GetType());
         }
@@ -535,9 +535,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo(), source);
                     }
                     long updateTick = source.ReadInt64();
                     obj.update_tick = updateTick;
@@ -545,9 +545,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo(), source);
                     }
                     // If the list is null, a new one is created here. Items then go into the list
                     // variable, not straight into the field.
@@ -576,18 +576,18 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
         }
     }
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateActorRaceInfo(), source);
     }
     return obj;
     }
@@ -597,7 +597,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo), obj.GetType());
         }
@@ -645,9 +645,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     // ReadSingle expects Fixed32 here, matching WriteSingle on the writer side.
                     // Changing either side to a varint or double would break decoding.
@@ -657,9 +657,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 2:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     float vel = source.ReadSingle();
                     obj.vel = vel;
@@ -667,36 +667,36 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 3:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     obj.car_line = source.ReadInt32();
                     break;
                 }
             case 4:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     obj.flags = source.ReadInt32();
                     break;
                 }
             case 5:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     obj.actor_id = source.ReadInt32();
                     break;
                 }
             case 6:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     // The Specified flag is set whenever field 6 is present, including a 0.0
                     // value, so a round trip keeps the presence as well as the number.
@@ -709,9 +709,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             case 7:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     // Field 7 follows the same presence rule as field 6: receiving it marks
                     // impactSpeedFactor as specified.
@@ -722,9 +722,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
                 }
             default:
                 {
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -733,9 +733,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     }
     // A nested element with no fields still comes back as a default instance, so list entries are
     // never null.
-    if ((object)obj == null)
+    if (obj == null)
     {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo()), source);
+        ProtoBuf.ProtoReader.NoteObject(obj = new global::CCC2.GS.Protocol.Response.UpdateAllUserRaceInfo(), source);
     }
     return obj;
     }
@@ -745,7 +745,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::CCC2.GS.Protocol.Response.UseEquipItem obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::CCC2.GS.Protocol.Response.UseEquipItem))
+        if (obj.GetType() != typeof(global::CCC2.GS.Protocol.Response.UseEquipItem))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Response.UseEquipItem), obj.GetType());
         }
