@@ -22,58 +22,58 @@ using System.Collections.Generic;
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             // distance is a 32-bit float, so it always takes 4 fixed bytes on the wire whatever
             // its value.
-            var value = source.ReadSingle();
-            instance.distance = value;
+            var distance = source.ReadSingle();
+            instance.distance = distance;
             break;
           }
           case 2: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadSingle();
-            instance.vel = value;
+            var vel = source.ReadSingle();
+            instance.vel = vel;
             break;
           }
           case 3: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.car_line = value;
+            var carLine = source.ReadInt32();
+            instance.car_line = carLine;
             break;
           }
           case 4: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.flags = value;
+            var flags = source.ReadInt32();
+            instance.flags = flags;
             break;
           }
           case 5: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.actor_id = value;
+            var actorId = source.ReadInt32();
+            instance.actor_id = actorId;
             break;
           }
           case 6: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             // update_tick is read as a 64-bit value, so ticks past the int range survive.
-            var value = source.ReadInt64();
-            instance.update_tick = value;
+            var updateTick = source.ReadInt64();
+            instance.update_tick = updateTick;
             break;
           }
           case 7: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadSingle();
-            instance.impactSpeedKm = value;
+            var impactSpeedKm = source.ReadSingle();
+            instance.impactSpeedKm = impactSpeedKm;
             break;
           }
           case 8: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UpdateStateWithID();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadSingle();
-            instance.impactSpeedFactor = value;
+            var impactSpeedFactor = source.ReadSingle();
+            instance.impactSpeedFactor = impactSpeedFactor;
             break;
           }
           // Unknown field numbers are kept as extension data so a later Write emits them again
@@ -101,17 +101,17 @@ using System.Collections.Generic;
       // Only the exact type is accepted, because a subclass's extra members would not be written
       // here.
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.UseEquipItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.UseEquipItem), instance.GetType());
-      var value = instance.use_item;
+      var useItem = instance.use_item;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // A negative int32 is written as a sign-extended varint and takes 10 bytes instead of 1 to
       // 5.
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-      value = instance.use_cnt;
+      global::ProtoBuf.ProtoWriter.WriteInt32(useItem, dest);
+      var useCnt = instance.use_cnt;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-      value = instance.actor_id;
+      global::ProtoBuf.ProtoWriter.WriteInt32(useCnt, dest);
+      var actorId = instance.actor_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(actorId, dest);
       // Preserved unknown fields always come after field 3, whatever their position in the input.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -125,22 +125,22 @@ using System.Collections.Generic;
           case 1: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UseEquipItem();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.use_item = value;
+            var useItem = source.ReadInt32();
+            instance.use_item = useItem;
             break;
           }
           case 2: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UseEquipItem();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.use_cnt = value;
+            var useCnt = source.ReadInt32();
+            instance.use_cnt = useCnt;
             break;
           }
           case 3: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UseEquipItem();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.actor_id = value;
+            var actorId = source.ReadInt32();
+            instance.actor_id = actorId;
             break;
           }
           default: {
@@ -163,47 +163,47 @@ using System.Collections.Generic;
     private static void Write(global::CCC2.GS.Protocol.Request.UserInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.UserInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.UserInfo), instance.GetType());
-      var value = instance.nickname;
+      var nickname = instance.nickname;
       // A null nickname is omitted. An empty string is still written as a header and a zero
       // length, which is 2 bytes.
-      if (value != null)
+      if (nickname != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(nickname, dest);
       }
-      value = instance.face_url;
-      if (value != null)
+      var faceUrl = instance.face_url;
+      if (faceUrl != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(faceUrl, dest);
       }
-      var list = instance.friends;
+      var friends = instance.friends;
       // Friends are written unpacked, with a separate header for each item. A friend id of 300
       // costs 3 bytes: header byte 24 plus the two-byte varint 0xAC 0x02.
-      if (list != null)
-      foreach (long item in list){
+      if (friends != null)
+      foreach (long item in friends){
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
       }
-      var num = instance.grand_prix_tier;
+      var grandPrixTier = instance.grand_prix_tier;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-      num = instance.os_type;
+      global::ProtoBuf.ProtoWriter.WriteInt32(grandPrixTier, dest);
+      var osType = instance.os_type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(osType, dest);
       // The Specified flag controls presence, not the value. A flag index of 0 is still written
       // when the flag is set, and a nonzero index is dropped when it is not.
       if (instance.national_flag_indexSpecified)
       {
-        num = instance.national_flag_index;
+        var nationalFlagIndex = instance.national_flag_index;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(nationalFlagIndex, dest);
       }
       if (instance.isipv4Specified)
       {
-        var bVal = instance.isipv4;
+        var isipv4 = instance.isipv4;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(bVal, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isipv4, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -221,38 +221,38 @@ using System.Collections.Generic;
           case 1: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadString();
-            if (value != null)
+            var nickname = source.ReadString();
+            if (nickname != null)
             {
-              instance.nickname = value;
+              instance.nickname = nickname;
             }
             break;
           }
           case 2: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadString();
-            if (value != null)
+            var faceUrl = source.ReadString();
+            if (faceUrl != null)
             {
-              instance.face_url = value;
+              instance.face_url = faceUrl;
             }
             break;
           }
           case 3: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var oldRange = instance.friends ?? new List<long>();
+            var friends = instance.friends ?? new List<long>();
             // Field 3 accepts both encodings: one varint per header, or a packed length-delimited
             // block. Either form can arrive for the same field.
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               // TryReadFieldHeader consumes the following headers that carry the same field
               // number. A run of unpacked friends is therefore read in one pass.
-              int num = source.FieldNumber;
+              int friendsFieldNumber = source.FieldNumber;
               do 
               {
-                oldRange.Add(source.ReadInt64());
-              } while (source.TryReadFieldHeader(num));
+                friends.Add(source.ReadInt64());
+              } while (source.TryReadFieldHeader(friendsFieldNumber));
             }
             else
             {
@@ -261,7 +261,7 @@ using System.Collections.Generic;
               global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
               while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               {
-                oldRange.Add(source.ReadInt64());
+                friends.Add(source.ReadInt64());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subToken, source); 
             }
@@ -270,22 +270,22 @@ using System.Collections.Generic;
           case 4: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.grand_prix_tier = value;
+            var grandPrixTier = source.ReadInt32();
+            instance.grand_prix_tier = grandPrixTier;
             break;
           }
           case 5: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.os_type = value;
+            var osType = source.ReadInt32();
+            instance.os_type = osType;
             break;
           }
           case 6: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.national_flag_index = value;
+            var nationalFlagIndex = source.ReadInt32();
+            instance.national_flag_index = nationalFlagIndex;
             // Setting the flag on read lets a round trip re-emit field 6 even when its value is 0.
             instance.national_flag_indexSpecified = true;
             break;
@@ -293,8 +293,8 @@ using System.Collections.Generic;
           case 7: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.UserInfo();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadBoolean();
-            instance.isipv4 = value;
+            var isipv4 = source.ReadBoolean();
+            instance.isipv4 = isipv4;
             // Setting the flag on read lets a round trip re-emit isipv4 even when it is false.
             instance.isipv4Specified = true;
             break;
@@ -319,9 +319,9 @@ using System.Collections.Generic;
     private static void Write(global::CCC2.GS.Protocol.Request.WaitroomEnter instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.WaitroomEnter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.WaitroomEnter), instance.GetType());
-      var value = instance.waitingroom_id;
+      var waitingroomId = instance.waitingroom_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(waitingroomId, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::CCC2.GS.Protocol.Request.WaitroomEnter Read(global::CCC2.GS.Protocol.Request.WaitroomEnter instance, global::ProtoBuf.ProtoReader source)
@@ -334,8 +334,8 @@ using System.Collections.Generic;
           case 1: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.WaitroomEnter();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt64();
-            instance.waitingroom_id = value;
+            var waitingroomId = source.ReadInt64();
+            instance.waitingroom_id = waitingroomId;
             break;
           }
           default: {
@@ -358,18 +358,18 @@ using System.Collections.Generic;
     private static void Write(global::CCC2.GS.Protocol.Request.WorldTour instance, global::ProtoBuf.ProtoWriter dest)
     {
       if (instance.GetType() != typeof(global::CCC2.GS.Protocol.Request.WorldTour)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CCC2.GS.Protocol.Request.WorldTour), instance.GetType());
-      var value = instance.cur_stage;
+      var curStage = instance.cur_stage;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-      value = instance.win_cnt;
+      global::ProtoBuf.ProtoWriter.WriteInt32(curStage, dest);
+      var winCnt = instance.win_cnt;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-      value = instance.cur_user_level;
+      global::ProtoBuf.ProtoWriter.WriteInt32(winCnt, dest);
+      var curUserLevel = instance.cur_user_level;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-      value = instance.car_star_level;
+      global::ProtoBuf.ProtoWriter.WriteInt32(curUserLevel, dest);
+      var carStarLevel = instance.car_star_level;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(carStarLevel, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -385,29 +385,29 @@ using System.Collections.Generic;
           case 1: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.WorldTour();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.cur_stage = value;
+            var curStage = source.ReadInt32();
+            instance.cur_stage = curStage;
             break;
           }
           case 2: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.WorldTour();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.win_cnt = value;
+            var winCnt = source.ReadInt32();
+            instance.win_cnt = winCnt;
             break;
           }
           case 3: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.WorldTour();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.cur_user_level = value;
+            var curUserLevel = source.ReadInt32();
+            instance.cur_user_level = curUserLevel;
             break;
           }
           case 4: {
             if (instance == null) { instance = new global::CCC2.GS.Protocol.Request.WorldTour();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var value = source.ReadInt32();
-            instance.car_star_level = value;
+            var carStarLevel = source.ReadInt32();
+            instance.car_star_level = carStarLevel;
             break;
           }
           default: {
