@@ -13,33 +13,28 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     private static CCC2.GS.Protocol.Response.UseEquipItem Read(CCC2.GS.Protocol.Response.UseEquipItem obj, ProtoReader reader)
     {
-        Int32 val;
+        Int32 field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Each pass handles exactly one field.
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     // The instance is created on the first field of any kind and registered with
                     // NoteObject, so the reader can track it before any value is assigned.
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.UseEquipItem(), reader);
-                    // Reusing val for the value is harmless, because the loop condition reads the
-                    // next header into val before the switch runs again.
-                    val = reader.ReadInt32();
-                    obj.actor_id = val;
+                    obj.actor_id = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.UseEquipItem(), reader);
-                    val = reader.ReadInt32();
-                    obj.use_item = val;
+                    obj.use_item = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.UseEquipItem(), reader);
-                    val = reader.ReadInt32();
-                    obj.use_cnt = val;
+                    obj.use_cnt = reader.ReadInt32();
                     continue;
                 // Field numbers this type does not know are kept as extension data, not dropped.
                 // Write later re-emits them through AppendExtensionData.
@@ -69,9 +64,9 @@ public sealed partial class CCC2Serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitroomEnterResult), obj.GetType());
         // The flag is written even when false, so false always appears on the wire. As an example,
         // field 1 with Variant encodes as the tag byte 0x08, followed by 0x00 or 0x01.
-        Boolean val = obj.is_success;
+        Boolean is_success = obj.is_success;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val, writer);
+        ProtoWriter.WriteBoolean(is_success, writer);
 
         // Unknown fields kept by Read are appended last, which lets an unrecognised field survive
         // a read and write round trip.
@@ -84,15 +79,15 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     private static CCC2.GS.Protocol.Response.WaitroomEnterResult Read(CCC2.GS.Protocol.Response.WaitroomEnterResult obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomEnterResult(), reader);
-                    bool boolVal = reader.ReadBoolean();
-                    obj.is_success = boolVal;
+                    bool is_success = reader.ReadBoolean();
+                    obj.is_success = is_success;
                     continue;
                 default:
                     if (obj == null)
@@ -117,35 +112,35 @@ public sealed partial class CCC2Serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitroomEnterUser), obj.GetType());
         // Int64 is written as a plain varint, taking 1 to 10 bytes depending on the magnitude of
         // game_id.
-        Int64 val = obj.game_id;
+        Int64 game_id = obj.game_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(game_id, writer);
 
-        String strVal = obj.nick_name;
+        String nick_name = obj.nick_name;
 
         // A null string is omitted entirely rather than written as an empty string. Read then
         // leaves the member untouched.
-        if (strVal != null)
+        if (nick_name != null)
         {
             // The tag for field 2 with WireType.String is (2 << 3) | 2 = 0x12, followed by the
             // UTF-8 byte length and then the bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(strVal, writer);
+            ProtoWriter.WriteString(nick_name, writer);
         }
 
-        strVal = obj.pic_url;
-        if (strVal != null)
+        String pic_url = obj.pic_url;
+        if (pic_url != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(strVal, writer);
+            ProtoWriter.WriteString(pic_url, writer);
         }
         // Field 4 is sent only when the Specified flag is set, so an unset index is not mistaken
         // for index 0. A negative value would take 10 bytes as a varint.
         if (obj.national_flag_indexSpecified)
         {
-            Int32 val2 = obj.national_flag_index;
+            Int32 national_flag_index = obj.national_flag_index;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(national_flag_index, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -156,37 +151,37 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     private static CCC2.GS.Protocol.Response.WaitroomEnterUser Read(CCC2.GS.Protocol.Response.WaitroomEnterUser obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomEnterUser(), reader);
-                    Int64 val2 = reader.ReadInt64();
-                    obj.game_id = val2;
+                    Int64 game_id = reader.ReadInt64();
+                    obj.game_id = game_id;
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomEnterUser(), reader);
-                    String strVal = reader.ReadString();
+                    String text = reader.ReadString();
                     // Only a non-null result is assigned, so a null from the reader cannot erase a
                     // value already present.
-                    if (strVal != null)
-                        obj.nick_name = strVal;
+                    if (text != null)
+                        obj.nick_name = text;
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomEnterUser(), reader);
-                    strVal = reader.ReadString();
-                    if (strVal != null)
-                        obj.pic_url = strVal;
+                    text = reader.ReadString();
+                    if (text != null)
+                        obj.pic_url = text;
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomEnterUser(), reader);
-                    Int32 val3 = reader.ReadInt32();
-                    obj.national_flag_index = val3;
+                    Int32 national_flag_index = reader.ReadInt32();
+                    obj.national_flag_index = national_flag_index;
                     // Setting Specified alongside the value means a re-encode writes field 4
                     // again, which preserves its presence across a round trip.
                     obj.national_flag_indexSpecified = true;
@@ -212,25 +207,25 @@ public sealed partial class CCC2Serializer : TypeModel
     {
         if (obj.GetType() != typeof(Response.WaitroomInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitroomInfo), obj.GetType());
-        Int64 val = obj.roommaster_game_id;
+        Int64 roommaster_game_id = obj.roommaster_game_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(roommaster_game_id, writer);
         List<Response.WaitRoomUser> waitroom_users = obj.waitroom_users;
 
         // A null list writes no field 2 at all, and an empty list encodes the same way. A reader
         // cannot tell the two apart.
         if (waitroom_users != null)
             // Write all items in list
-            foreach (Response.WaitRoomUser val2 in waitroom_users)
+            foreach (Response.WaitRoomUser user in waitroom_users)
             {
                 // Every list element gets its own header, because field 2 is a repeated embedded
                 // message rather than a packed list.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 // StartSubItem and EndSubItem bracket the nested Write so the writer can emit the
                 // length prefix. They must stay paired around exactly one item.
-                SubItemToken val3 = ProtoWriter.StartSubItem(val2, writer);
-                Write(val2, writer);
-                ProtoWriter.EndSubItem(val3, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+                Write(user, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
 
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -242,15 +237,15 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     private static CCC2.GS.Protocol.Response.WaitroomInfo Read(CCC2.GS.Protocol.Response.WaitroomInfo obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomInfo(), reader);
-                    Int64 val3 = reader.ReadInt64();
-                    obj.roommaster_game_id = val3;
+                    Int64 roommaster_game_id = reader.ReadInt64();
+                    obj.roommaster_game_id = roommaster_game_id;
                     continue;
                 case 2:
                     if (obj == null)
@@ -261,19 +256,19 @@ public sealed partial class CCC2Serializer : TypeModel
                     // The current field number is captured so that TryReadFieldHeader keeps
                     // consuming consecutive entries of the same field in one pass. A different
                     // field number stops this inner loop and returns to the outer switch.
-                    Int32 val2 = reader.FieldNumber;
+                    Int32 fieldNumber = reader.FieldNumber;
                     do
                     {
                         // Each element is its own length-delimited sub-item. Passing null to Read
                         // makes it create a fresh WaitRoomUser for every element.
                         SubItemToken subToken = ProtoReader.StartSubItem(reader);
                         // Read item and add to list
-                        Response.WaitRoomUser val5 = Read((Response.WaitRoomUser)null, reader);
+                        Response.WaitRoomUser user = Read((Response.WaitRoomUser)null, reader);
                         ProtoReader.EndSubItem(subToken, reader);
-                        waitroom_users.Add(val5);
+                        waitroom_users.Add(user);
                     }
 
-                    while (reader.TryReadFieldHeader(val2));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (obj == null)
@@ -296,24 +291,24 @@ public sealed partial class CCC2Serializer : TypeModel
     {
         if (obj.GetType() != typeof(Response.WaitroomLeave))
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitroomLeave), obj.GetType());
-        Boolean val = obj.is_success;
+        Boolean is_success = obj.is_success;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val, writer);
+        ProtoWriter.WriteBoolean(is_success, writer);
 
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static CCC2.GS.Protocol.Response.WaitroomLeave Read(CCC2.GS.Protocol.Response.WaitroomLeave obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomLeave(), reader);
-                    bool boolVal = reader.ReadBoolean();
-                    obj.is_success = boolVal;
+                    bool is_success = reader.ReadBoolean();
+                    obj.is_success = is_success;
                     continue;
                 default:
                     if (obj == null)
@@ -336,33 +331,33 @@ public sealed partial class CCC2Serializer : TypeModel
     {
         if (obj.GetType() != typeof(Response.WaitroomLeaveUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitroomLeaveUser), obj.GetType());
-        Int64 val = obj.leave_user_game_id;
+        Int64 leave_user_game_id = obj.leave_user_game_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val, writer);
-        Boolean val2 = obj.is_roommaster;
+        ProtoWriter.WriteInt64(leave_user_game_id, writer);
+        Boolean is_roommaster = obj.is_roommaster;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val2, writer);
+        ProtoWriter.WriteBoolean(is_roommaster, writer);
 
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static CCC2.GS.Protocol.Response.WaitroomLeaveUser Read(CCC2.GS.Protocol.Response.WaitroomLeaveUser obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomLeaveUser(), reader);
-                    Int64 val2 = reader.ReadInt64();
-                    obj.leave_user_game_id = val2;
+                    Int64 leave_user_game_id = reader.ReadInt64();
+                    obj.leave_user_game_id = leave_user_game_id;
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitroomLeaveUser(), reader);
-                    bool boolVal = reader.ReadBoolean();
-                    obj.is_roommaster = boolVal;
+                    bool is_roommaster = reader.ReadBoolean();
+                    obj.is_roommaster = is_roommaster;
                     continue;
                 default:
                     if (obj == null)
@@ -385,29 +380,29 @@ public sealed partial class CCC2Serializer : TypeModel
     {
         if (obj.GetType() != typeof(Response.WaitRoomUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WaitRoomUser), obj.GetType());
-        Int64 val = obj.game_id;
+        Int64 game_id = obj.game_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(game_id, writer);
 
-        String strVal = obj.nick_name;
+        String nick_name = obj.nick_name;
 
-        if (strVal != null)
+        if (nick_name != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(strVal, writer);
+            ProtoWriter.WriteString(nick_name, writer);
         }
 
-        strVal = obj.pic_url;
-        if (strVal != null)
+        String pic_url = obj.pic_url;
+        if (pic_url != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(strVal, writer);
+            ProtoWriter.WriteString(pic_url, writer);
         }
         if (obj.national_flag_indexSpecified)
         {
-            Int32 val2 = obj.national_flag_index;
+            Int32 national_flag_index = obj.national_flag_index;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(national_flag_index, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -417,35 +412,35 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     private static CCC2.GS.Protocol.Response.WaitRoomUser Read(CCC2.GS.Protocol.Response.WaitRoomUser obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitRoomUser(), reader);
-                    Int64 val2 = reader.ReadInt64();
-                    obj.game_id = val2;
+                    Int64 game_id = reader.ReadInt64();
+                    obj.game_id = game_id;
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitRoomUser(), reader);
-                    String strVal = reader.ReadString();
-                    if (strVal != null)
-                        obj.nick_name = strVal;
+                    String text = reader.ReadString();
+                    if (text != null)
+                        obj.nick_name = text;
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitRoomUser(), reader);
-                    strVal = reader.ReadString();
-                    if (strVal != null)
-                        obj.pic_url = strVal;
+                    text = reader.ReadString();
+                    if (text != null)
+                        obj.pic_url = text;
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new Response.WaitRoomUser(), reader);
-                    Int32 val3 = reader.ReadInt32();
-                    obj.national_flag_index = val3;
+                    Int32 national_flag_index = reader.ReadInt32();
+                    obj.national_flag_index = national_flag_index;
                     obj.national_flag_indexSpecified = true;
                     continue;
                 default:
@@ -468,25 +463,25 @@ public sealed partial class CCC2Serializer : TypeModel
     {
         if (obj.GetType() != typeof(Response.WorldTourmatchingCancel))
             TypeModel.ThrowUnexpectedSubtype(typeof(Response.WorldTourmatchingCancel), obj.GetType());
-        Boolean val = obj.is_success;
+        Boolean is_success = obj.is_success;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val, writer);
+        ProtoWriter.WriteBoolean(is_success, writer);
 
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static CCC2.GS.Protocol.Response.WorldTourmatchingCancel Read(CCC2.GS.Protocol.Response.WorldTourmatchingCancel obj, ProtoReader reader)
     {
-        Int32 val;
-        while ((val = reader.ReadFieldHeader()) > 0)
-            switch (val)
+        Int32 field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(
                             obj = new Response.WorldTourmatchingCancel(), reader);
-                    bool boolVal = reader.ReadBoolean();
-                    obj.is_success = boolVal;
+                    bool is_success = reader.ReadBoolean();
+                    obj.is_success = is_success;
                     continue;
                 default:
                     if (obj == null)
@@ -508,10 +503,10 @@ public sealed partial class CCC2Serializer : TypeModel
     /// </summary>
     protected override Int32 GetKeyImpl(Type type)
     {
-        Int32 value;
+        Int32 key;
 
-        if (knownTypes.TryGetValue(type, out value))
-            return value;
+        if (knownTypes.TryGetValue(type, out key))
+            return key;
 
         // -1 tells the TypeModel base that this model cannot handle the type.
         return -1;
