@@ -9,9 +9,9 @@ public sealed partial class CCC2Serializer : TypeModel
 	{
 		// Only the exact Request type is accepted. A derived instance throws here instead of being
 		// written as a plain Request and silently losing its extra fields.
-		if (((object)obj).GetType() != typeof(CCC2.GS.Protocol.Request))
+		if (obj.GetType() != typeof(CCC2.GS.Protocol.Request))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request), obj.GetType());
 		}
 		int sequence = obj.sequence;
 		// The field numbers 1 through 23 are the wire contract with the server. Renumbering a
