@@ -3,9 +3,9 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
     private static CCC2.GS.Protocol.Request.FriendAdd Read(CCC2.GS.Protocol.Request.FriendAdd obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendAdd(), source);
@@ -34,16 +34,16 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // The id is written unconditionally. An id of 0 costs two bytes, 0x08 0x00, and is not
             // omitted.
-            long tmp = (long) obj.guest_game_id;
+            long guestGameId = (long) obj.guest_game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)tmp, dest);
+            ProtoWriter.WriteInt64((long)guestGameId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.FriendInvite Read(CCC2.GS.Protocol.Request.FriendInvite obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInvite(), source);
@@ -68,30 +68,30 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.FriendInviteResult), obj.GetType());
         }
         {
-            long tmp = (long) obj.host_game_id;
+            long hostGameId = (long) obj.host_game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)tmp, dest);
+            ProtoWriter.WriteInt64((long)hostGameId, dest);
         }
         {
             // A bool is sent as a varint, 1 for true and 0 for false. Like the other scalars, it
             // is written even when false.
-            bool tmp = (bool) obj.is_result;
+            bool isResult = (bool) obj.is_result;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp, dest);
+            ProtoWriter.WriteBoolean(isResult, dest);
         }
         {
             // invite_id is an Int32 varint. A negative id is sign-extended and takes 10 bytes,
             // while values 0 to 127 take one byte.
-            int tmp = (int) obj.invite_id;
+            int inviteId = (int) obj.invite_id;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(inviteId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.FriendInviteResult Read(CCC2.GS.Protocol.Request.FriendInviteResult obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInviteResult(), source);
@@ -130,16 +130,16 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // The tier is sent as a signed Int32 varint, with no range check on either side.
-            int tmp = (int) obj.grand_prix_tier;
+            int grandPrixTier = (int) obj.grand_prix_tier;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(grandPrixTier, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.GrandPrix Read(CCC2.GS.Protocol.Request.GrandPrix obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.GrandPrix(), source);
@@ -169,48 +169,48 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.Login), obj.GetType());
         }
         {
-            long tmp = (long) obj.game_id;
+            long gameId = (long) obj.game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)tmp, dest);
+            ProtoWriter.WriteInt64((long)gameId, dest);
         }
         {
             // is<System.String>
-            string tmp = (string) obj.token;
+            string tokenText = (string) obj.token;
             // A null token writes nothing, and on decode it leaves the property at its default. An
             // empty string is still written, as header 0x12 plus length 0.
-            if (tmp != null) {
+            if (tokenText != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(tmp, dest);
+                ProtoWriter.WriteString(tokenText, dest);
             }
         }
         {
             // is<CCC2.GS.Protocol.Request.UserInfo>
-            CCC2.GS.Protocol.Request.UserInfo tmp = (CCC2.GS.Protocol.Request.UserInfo) obj.user_info;
-            if (tmp != null) {
+            CCC2.GS.Protocol.Request.UserInfo userInfo = (CCC2.GS.Protocol.Request.UserInfo) obj.user_info;
+            if (userInfo != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // The nested UserInfo is length-prefixed, with header 0x1A for field 3 and wire
                 // type 2. StartSubItem and EndSubItem must bracket the inner Write so the length
                 // can be filled in.
-                SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(userInfo, dest);
+                Write(userInfo, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
             // is<System.String>
-            string tmp = (string) obj.encrypted_key;
-            if (tmp != null) {
+            string encryptedKey = (string) obj.encrypted_key;
+            if (encryptedKey != null) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(tmp, dest);
+                ProtoWriter.WriteString(encryptedKey, dest);
             }
         }
         {
             // tcpserver_index is optional. It is written only when the Specified flag is set, so
             // an index of 0 can still be told apart from no index at all.
             if (obj.tcpserver_indexSpecified) {
-                int tmp = (int) obj.tcpserver_index;
+                int tcpserverIndex = (int) obj.tcpserver_index;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(tmp, dest);
+                ProtoWriter.WriteInt32(tcpserverIndex, dest);
             }
         }
         // This re-emits any unknown fields kept by Read, after all known fields. Removing it would
@@ -224,9 +224,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
     /// stream overwrite it.
     /// </summary>
     private static CCC2.GS.Protocol.Request.Login Read(CCC2.GS.Protocol.Request.Login obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
@@ -308,16 +308,16 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // waitingroom_id is always written, even when 0, so the receiver can't tell a missing
             // room from room 0.
-            long tmp = (long) obj.waitingroom_id;
+            long waitingroomId = (long) obj.waitingroom_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)tmp, dest);
+            ProtoWriter.WriteInt64((long)waitingroomId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.MatchplayEnterWaitroom Read(CCC2.GS.Protocol.Request.MatchplayEnterWaitroom obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MatchplayEnterWaitroom(), source);
@@ -345,58 +345,58 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             // MyActorInfo writes fields 1 to 9 in ascending order, always present, then the
             // repeated parts and equip_items. The order does not matter to Read, which handles any
             // field order.
-            int tmp = (int) obj.level;
+            int level = (int) obj.level;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
         {
-            int tmp = (int) obj.car;
+            int car = (int) obj.car;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(car, dest);
         }
         {
-            int tmp = (int) obj.car_level;
+            int carLevel = (int) obj.car_level;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(carLevel, dest);
         }
         {
-            int tmp = (int) obj.car_star_level;
+            int carStarLevel = (int) obj.car_star_level;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(carStarLevel, dest);
         }
         {
-            int tmp = (int) obj.main_driver;
+            int mainDriver = (int) obj.main_driver;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(mainDriver, dest);
         }
         {
-            int tmp = (int) obj.main_driver_level;
+            int mainDriverLevel = (int) obj.main_driver_level;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(mainDriverLevel, dest);
         }
         {
-            int tmp = (int) obj.sub_driver;
+            int subDriver = (int) obj.sub_driver;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(subDriver, dest);
         }
         {
-            int tmp = (int) obj.sub_driver_level;
+            int subDriverLevel = (int) obj.sub_driver_level;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(subDriverLevel, dest);
         }
         {
-            int tmp = (int) obj.grand_prix_grade;
+            int grandPrixGrade = (int) obj.grand_prix_grade;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(grandPrixGrade, dest);
         }
         {
             // is<System.Collections.Generic.List`1[CCC2.GS.Protocol.Request.PartLevel]>
-            System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> tmp = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) obj.parts;
-            if (tmp != null) {
+            System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> parts = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) obj.parts;
+            if (parts != null) {
                 // Each part is written as its own field 10 entry, with header 0x52 (10 shifted
                 // left 3, plus wire type 2) and a length-prefixed PartLevel. The list is never
                 // packed, and a null list writes nothing.
-                foreach (CCC2.GS.Protocol.Request.PartLevel item in tmp) {
+                foreach (CCC2.GS.Protocol.Request.PartLevel item in parts) {
                     ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
                     // StartSubItem takes the item itself. A null element in the list is therefore
                     // not skipped here.
@@ -408,11 +408,11 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // is<System.Collections.Generic.List`1[System.Int32]>
-            System.Collections.Generic.List<int> tmp = (System.Collections.Generic.List<int>) obj.equip_items;
-            if (tmp != null) {
+            System.Collections.Generic.List<int> equipItems = (System.Collections.Generic.List<int>) obj.equip_items;
+            if (equipItems != null) {
                 // equip_items is written unpacked: one field 11 header (0x58) per value. An empty
                 // or null list emits no bytes.
-                foreach (int item in tmp) {
+                foreach (int item in equipItems) {
                     ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
@@ -421,9 +421,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.MyActorInfo Read(CCC2.GS.Protocol.Request.MyActorInfo obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
@@ -489,7 +489,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     // Consecutive field 10 entries are read in one pass. TryReadFieldHeader
                     // consumes the next header only when it has the same field number, so other
                     // fields fall back to the outer switch.
-                    num = source.FieldNumber;
+                    field = source.FieldNumber;
                     do {
                         System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> partList = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) parts;
                         {
@@ -501,7 +501,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                             ProtoReader.EndSubItem(token, source);
                             partList.Add(part);
                         }
-                    } while (source.TryReadFieldHeader(num));
+                    } while (source.TryReadFieldHeader(field));
                     break;
                 case 11:
                     if (obj == null) {
@@ -515,10 +515,10 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     // read one by one. A length-delimited block holds packed varints, read until
                     // the block ends. Write only ever produces the unpacked form.
                     if (source.WireType != ProtoBuf.WireType.String) {
-                        num = source.FieldNumber;
+                        field = source.FieldNumber;
                         do {
                             equipItems.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(num));
+                        } while (source.TryReadFieldHeader(field));
                     } else {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // HasSubValue returns false at the packed block's boundary. A zero-length
@@ -550,16 +550,16 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // The flag index is written as-is. Any int, including negative values, passes through
             // unchanged.
-            int tmp = (int) obj.national_flag_index;
+            int nationalFlagIndex = (int) obj.national_flag_index;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(nationalFlagIndex, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.NationalFlagIndexChange Read(CCC2.GS.Protocol.Request.NationalFlagIndexChange obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.NationalFlagIndexChange(), source);
@@ -586,21 +586,21 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // PartLevel is two always-written varints. For part 2 at level 5 the bytes are 0x08
             // 0x02 0x10 0x05.
-            int tmp = (int) obj.part;
+            int part = (int) obj.part;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(part, dest);
         }
         {
-            int tmp = (int) obj.level;
+            int level = (int) obj.level;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CCC2.GS.Protocol.Request.PartLevel Read(CCC2.GS.Protocol.Request.PartLevel obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.PartLevel(), source);
@@ -632,9 +632,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // isnotice is always written, so false produces 0x08 0x00 and is not omitted.
-            bool tmp = (bool) obj.isnotice;
+            bool isnotice = (bool) obj.isnotice;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp, dest);
+            ProtoWriter.WriteBoolean(isnotice, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -643,9 +643,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
     /// isnotice.
     /// </summary>
     private static CCC2.GS.Protocol.Request.PossibleNotice Read(CCC2.GS.Protocol.Request.PossibleNotice obj, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.PossibleNotice(), source);
