@@ -12,7 +12,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     }
                     // A FriendAdd with no field 1 decodes with hope_friend_game_id left at its
                     // default, because only the final null check creates the object.
-                    obj.hope_friend_game_id = (long) source.ReadInt64();
+                    obj.hope_friend_game_id = source.ReadInt64();
                     break;
                 default:
                     if (obj == null) {
@@ -34,9 +34,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // The id is written unconditionally. An id of 0 costs two bytes, 0x08 0x00, and is not
             // omitted.
-            long guestGameId = (long) obj.guest_game_id;
+            long guestGameId = obj.guest_game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)guestGameId, dest);
+            ProtoWriter.WriteInt64(guestGameId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -48,7 +48,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInvite(), source);
                     }
-                    obj.guest_game_id = (long) source.ReadInt64();
+                    obj.guest_game_id = source.ReadInt64();
                     break;
                 default:
                     if (obj == null) {
@@ -68,21 +68,21 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.FriendInviteResult), obj.GetType());
         }
         {
-            long hostGameId = (long) obj.host_game_id;
+            long hostGameId = obj.host_game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)hostGameId, dest);
+            ProtoWriter.WriteInt64(hostGameId, dest);
         }
         {
             // A bool is sent as a varint, 1 for true and 0 for false. Like the other scalars, it
             // is written even when false.
-            bool isResult = (bool) obj.is_result;
+            bool isResult = obj.is_result;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isResult, dest);
         }
         {
             // invite_id is an Int32 varint. A negative id is sign-extended and takes 10 bytes,
             // while values 0 to 127 take one byte.
-            int inviteId = (int) obj.invite_id;
+            int inviteId = obj.invite_id;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(inviteId, dest);
         }
@@ -96,20 +96,20 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInviteResult(), source);
                     }
-                    obj.host_game_id = (long) source.ReadInt64();
+                    obj.host_game_id = source.ReadInt64();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInviteResult(), source);
                     }
                     // ReadBoolean treats any nonzero varint as true.
-                    obj.is_result = (bool) source.ReadBoolean();
+                    obj.is_result = source.ReadBoolean();
                     break;
                 case 3:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.FriendInviteResult(), source);
                     }
-                    obj.invite_id = (int) source.ReadInt32();
+                    obj.invite_id = source.ReadInt32();
                     break;
                 default:
                     if (obj == null) {
@@ -130,7 +130,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // The tier is sent as a signed Int32 varint, with no range check on either side.
-            int grandPrixTier = (int) obj.grand_prix_tier;
+            int grandPrixTier = obj.grand_prix_tier;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(grandPrixTier, dest);
         }
@@ -144,7 +144,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.GrandPrix(), source);
                     }
-                    obj.grand_prix_tier = (int) source.ReadInt32();
+                    obj.grand_prix_tier = source.ReadInt32();
                     break;
                 default:
                     if (obj == null) {
@@ -169,13 +169,12 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Request.Login), obj.GetType());
         }
         {
-            long gameId = (long) obj.game_id;
+            long gameId = obj.game_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)gameId, dest);
+            ProtoWriter.WriteInt64(gameId, dest);
         }
         {
-            // is<System.String>
-            string tokenText = (string) obj.token;
+            string tokenText = obj.token;
             // A null token writes nothing, and on decode it leaves the property at its default. An
             // empty string is still written, as header 0x12 plus length 0.
             if (tokenText != null) {
@@ -184,8 +183,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            // is<CCC2.GS.Protocol.Request.UserInfo>
-            CCC2.GS.Protocol.Request.UserInfo userInfo = (CCC2.GS.Protocol.Request.UserInfo) obj.user_info;
+            CCC2.GS.Protocol.Request.UserInfo userInfo = obj.user_info;
             if (userInfo != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 // The nested UserInfo is length-prefixed, with header 0x1A for field 3 and wire
@@ -197,8 +195,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            // is<System.String>
-            string encryptedKey = (string) obj.encrypted_key;
+            string encryptedKey = obj.encrypted_key;
             if (encryptedKey != null) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 ProtoWriter.WriteString(encryptedKey, dest);
@@ -208,7 +205,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             // tcpserver_index is optional. It is written only when the Specified flag is set, so
             // an index of 0 can still be told apart from no index at all.
             if (obj.tcpserver_indexSpecified) {
-                int tcpserverIndex = (int) obj.tcpserver_index;
+                int tcpserverIndex = obj.tcpserver_index;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tcpserverIndex, dest);
             }
@@ -231,7 +228,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
-                    obj.game_id = (long) source.ReadInt64();
+                    obj.game_id = source.ReadInt64();
                     break;
                 case 2:
                     if (obj == null) {
@@ -240,8 +237,8 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     string tokenText;
                     // The null check means a decoded field never replaces an existing token with
                     // null.
-                    if ((tokenText = (string) source.ReadString()) != null) {
-                        obj.token = (string) tokenText;
+                    if ((tokenText = source.ReadString()) != null) {
+                        obj.token = tokenText;
                     }
                     break;
                 case 3:
@@ -253,7 +250,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                         // The current user_info is passed in, so a repeated field 3 merges into
                         // the same object instead of replacing it. When user_info is null, the
                         // nested Read creates a fresh instance.
-                        CCC2.GS.Protocol.Request.UserInfo existingUserInfo = (CCC2.GS.Protocol.Request.UserInfo) obj.user_info;
+                        CCC2.GS.Protocol.Request.UserInfo existingUserInfo = obj.user_info;
                         // StartSubItem limits reading to the length prefix of the nested message,
                         // so the nested loop stops at its end and not at the end of the outer
                         // stream. EndSubItem must follow to return to the outer message.
@@ -262,7 +259,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.EndSubItem(token, source);
                     }
                     if (userInfo != null) {
-                        obj.user_info = (CCC2.GS.Protocol.Request.UserInfo)userInfo;
+                        obj.user_info = userInfo;
                     }
                     break;
                 case 4:
@@ -270,15 +267,15 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
                     string encryptedKey;
-                    if ((encryptedKey = (string) source.ReadString()) != null) {
-                        obj.encrypted_key = (string) encryptedKey;
+                    if ((encryptedKey = source.ReadString()) != null) {
+                        obj.encrypted_key = encryptedKey;
                     }
                     break;
                 case 5:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.Login(), source);
                     }
-                    obj.tcpserver_index = (int) source.ReadInt32();
+                    obj.tcpserver_index = source.ReadInt32();
                     // The presence flag must be set together with the value. Otherwise a
                     // decode-then-encode round trip would drop field 5.
                     obj.tcpserver_indexSpecified = true;
@@ -308,9 +305,9 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // waitingroom_id is always written, even when 0, so the receiver can't tell a missing
             // room from room 0.
-            long waitingroomId = (long) obj.waitingroom_id;
+            long waitingroomId = obj.waitingroom_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)waitingroomId, dest);
+            ProtoWriter.WriteInt64(waitingroomId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -322,7 +319,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MatchplayEnterWaitroom(), source);
                     }
-                    obj.waitingroom_id = (long) source.ReadInt64();
+                    obj.waitingroom_id = source.ReadInt64();
                     break;
                 default:
                     if (obj == null) {
@@ -345,53 +342,52 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             // MyActorInfo writes fields 1 to 9 in ascending order, always present, then the
             // repeated parts and equip_items. The order does not matter to Read, which handles any
             // field order.
-            int level = (int) obj.level;
+            int level = obj.level;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
         {
-            int car = (int) obj.car;
+            int car = obj.car;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(car, dest);
         }
         {
-            int carLevel = (int) obj.car_level;
+            int carLevel = obj.car_level;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(carLevel, dest);
         }
         {
-            int carStarLevel = (int) obj.car_star_level;
+            int carStarLevel = obj.car_star_level;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(carStarLevel, dest);
         }
         {
-            int mainDriver = (int) obj.main_driver;
+            int mainDriver = obj.main_driver;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mainDriver, dest);
         }
         {
-            int mainDriverLevel = (int) obj.main_driver_level;
+            int mainDriverLevel = obj.main_driver_level;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mainDriverLevel, dest);
         }
         {
-            int subDriver = (int) obj.sub_driver;
+            int subDriver = obj.sub_driver;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(subDriver, dest);
         }
         {
-            int subDriverLevel = (int) obj.sub_driver_level;
+            int subDriverLevel = obj.sub_driver_level;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(subDriverLevel, dest);
         }
         {
-            int grandPrixGrade = (int) obj.grand_prix_grade;
+            int grandPrixGrade = obj.grand_prix_grade;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(grandPrixGrade, dest);
         }
         {
-            // is<System.Collections.Generic.List`1[CCC2.GS.Protocol.Request.PartLevel]>
-            System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> parts = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) obj.parts;
+            System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> parts = obj.parts;
             if (parts != null) {
                 // Each part is written as its own field 10 entry, with header 0x52 (10 shifted
                 // left 3, plus wire type 2) and a length-prefixed PartLevel. The list is never
@@ -407,8 +403,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            // is<System.Collections.Generic.List`1[System.Int32]>
-            System.Collections.Generic.List<int> equipItems = (System.Collections.Generic.List<int>) obj.equip_items;
+            System.Collections.Generic.List<int> equipItems = obj.equip_items;
             if (equipItems != null) {
                 // equip_items is written unpacked: one field 11 header (0x58) per value. An empty
                 // or null list emits no bytes.
@@ -428,61 +423,61 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.level = (int) source.ReadInt32();
+                    obj.level = source.ReadInt32();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.car = (int) source.ReadInt32();
+                    obj.car = source.ReadInt32();
                     break;
                 case 3:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.car_level = (int) source.ReadInt32();
+                    obj.car_level = source.ReadInt32();
                     break;
                 case 4:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.car_star_level = (int) source.ReadInt32();
+                    obj.car_star_level = source.ReadInt32();
                     break;
                 case 5:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.main_driver = (int) source.ReadInt32();
+                    obj.main_driver = source.ReadInt32();
                     break;
                 case 6:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.main_driver_level = (int) source.ReadInt32();
+                    obj.main_driver_level = source.ReadInt32();
                     break;
                 case 7:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.sub_driver = (int) source.ReadInt32();
+                    obj.sub_driver = source.ReadInt32();
                     break;
                 case 8:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.sub_driver_level = (int) source.ReadInt32();
+                    obj.sub_driver_level = source.ReadInt32();
                     break;
                 case 9:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    obj.grand_prix_grade = (int) source.ReadInt32();
+                    obj.grand_prix_grade = source.ReadInt32();
                     break;
                 case 10:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> parts = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) obj.parts;
+                    System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> parts = obj.parts;
                     if (parts == null) {
                         parts = new System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>();
                     }
@@ -491,15 +486,14 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     // fields fall back to the outer switch.
                     field = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel> partList = (System.Collections.Generic.List<CCC2.GS.Protocol.Request.PartLevel>) parts;
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each part is read into a new object, never merged with an earlier
                             // element. Three parts on the wire give three list entries, in order
                             // and with duplicates kept.
-                            CCC2.GS.Protocol.Request.PartLevel part = (CCC2.GS.Protocol.Request.PartLevel) Read((CCC2.GS.Protocol.Request.PartLevel) null, source);
+                            CCC2.GS.Protocol.Request.PartLevel part = Read((CCC2.GS.Protocol.Request.PartLevel) null, source);
                             ProtoReader.EndSubItem(token, source);
-                            partList.Add(part);
+                            parts.Add(part);
                         }
                     } while (source.TryReadFieldHeader(field));
                     break;
@@ -507,7 +501,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.MyActorInfo(), source);
                     }
-                    System.Collections.Generic.List<int> equipItems = (System.Collections.Generic.List<int>) obj.equip_items;
+                    System.Collections.Generic.List<int> equipItems = obj.equip_items;
                     if (equipItems == null) {
                         equipItems = new System.Collections.Generic.List<int>();
                     }
@@ -550,7 +544,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // The flag index is written as-is. Any int, including negative values, passes through
             // unchanged.
-            int nationalFlagIndex = (int) obj.national_flag_index;
+            int nationalFlagIndex = obj.national_flag_index;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(nationalFlagIndex, dest);
         }
@@ -564,7 +558,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.NationalFlagIndexChange(), source);
                     }
-                    obj.national_flag_index = (int) source.ReadInt32();
+                    obj.national_flag_index = source.ReadInt32();
                     break;
                 default:
                     if (obj == null) {
@@ -586,12 +580,12 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         {
             // PartLevel is two always-written varints. For part 2 at level 5 the bytes are 0x08
             // 0x02 0x10 0x05.
-            int part = (int) obj.part;
+            int part = obj.part;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(part, dest);
         }
         {
-            int level = (int) obj.level;
+            int level = obj.level;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
         }
@@ -605,13 +599,13 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.PartLevel(), source);
                     }
-                    obj.part = (int) source.ReadInt32();
+                    obj.part = source.ReadInt32();
                     break;
                 case 2:
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.PartLevel(), source);
                     }
-                    obj.level = (int) source.ReadInt32();
+                    obj.level = source.ReadInt32();
                     break;
                 default:
                     if (obj == null) {
@@ -632,7 +626,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // isnotice is always written, so false produces 0x08 0x00 and is not omitted.
-            bool isnotice = (bool) obj.isnotice;
+            bool isnotice = obj.isnotice;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isnotice, dest);
         }
@@ -650,7 +644,7 @@ public sealed partial class CCC2Serializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Request.PossibleNotice(), source);
                     }
-                    obj.isnotice = (bool) source.ReadBoolean();
+                    obj.isnotice = source.ReadBoolean();
                     break;
                 default:
                     if (obj == null) {
