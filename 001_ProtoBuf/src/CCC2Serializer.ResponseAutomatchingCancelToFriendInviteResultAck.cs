@@ -18,12 +18,12 @@ sealed public partial class CCC2Serializer : TypeModel
 		}
 		// is_success is always written, even when false, so the reader sees an explicit value
 		// instead of relying on a default.
-		bool value = (bool)obj.is_success;
+		bool is_success = obj.is_success;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(value, dest);
+		ProtoWriter.WriteBoolean(is_success, dest);
 		// Extension data goes last, after the known fields, so unknown fields from an earlier Read
 		// are emitted again unchanged.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.AutomatchingCancel Read(CCC2.GS.Protocol.Response.AutomatchingCancel obj, ProtoReader source)
 	{
@@ -46,8 +46,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutomatchingCancel(), source);
-			bool is_success = (bool)source.ReadBoolean();
-			obj.is_success = (bool)is_success;
+			obj.is_success = source.ReadBoolean();
 			break;
 		}
 		// An empty message still yields a new object, so Read never returns null. All fields then
@@ -68,28 +67,28 @@ sealed public partial class CCC2Serializer : TypeModel
 		if(nickname != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString((string)nickname, dest);
+			ProtoWriter.WriteString(nickname, dest);
 		}
 		// The int fields are always written, zero included, so each message carries fields 2 to 6
 		// whatever their values.
-		int value = (int)obj.noticetype;
+		int noticetype = obj.noticetype;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// WriteInt32 on a Varint header encodes a negative value as ten bytes. A value of -1
 		// therefore takes ten bytes, not one.
-		ProtoWriter.WriteInt32((Int32)value, dest);
-		int useitemid = (int)obj.useitemid;
+		ProtoWriter.WriteInt32(noticetype, dest);
+		int useitemid = obj.useitemid;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)useitemid, dest);
-		int objid = (int)obj.objid;
+		ProtoWriter.WriteInt32(useitemid, dest);
+		int objid = obj.objid;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)objid, dest);
-		int obj_grade = (int)obj.obj_grade;
+		ProtoWriter.WriteInt32(objid, dest);
+		int obj_grade = obj.obj_grade;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)obj_grade, dest);
-		int winstack = (int)obj.winstack;
+		ProtoWriter.WriteInt32(obj_grade, dest);
+		int winstack = obj.winstack;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)winstack, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt32(winstack, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.AutoNotice Read(CCC2.GS.Protocol.Response.AutoNotice obj, ProtoReader source)
 	{
@@ -109,28 +108,23 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
-			int noticetype = (int)source.ReadInt32();
-			obj.noticetype = (int)noticetype;
+			obj.noticetype = source.ReadInt32();
 			break;
 			case 3:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
-			int useitemid = (int)source.ReadInt32();
-			obj.useitemid = (int)useitemid;
+			obj.useitemid = source.ReadInt32();
 			break;
 			case 4:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
-			int objid = (int)source.ReadInt32();
-			obj.objid = (int)objid;
+			obj.objid = source.ReadInt32();
 			break;
 			case 5:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
-			int obj_grade = (int)source.ReadInt32();
-			obj.obj_grade = (int)obj_grade;
+			obj.obj_grade = source.ReadInt32();
 			break;
 			case 6:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
-			int winstack = (int)source.ReadInt32();
-			obj.winstack = (int)winstack;
+			obj.winstack = source.ReadInt32();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
@@ -144,24 +138,24 @@ sealed public partial class CCC2Serializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.BotMatchingReason), obj.GetType());
 		}
 		// reson is always written, as field 1, whatever its value.
-		int reson = (int)obj.reson;
+		int reson = obj.reson;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)reson, dest);
+		ProtoWriter.WriteInt32(reson, dest);
 		// match_ping_time and latency are optional. They are written only when their Specified
 		// flag is set, so a zero value can still be sent on purpose.
 		if(obj.match_ping_timeSpecified)
 		{
-			int match_ping_time = (int)obj.match_ping_time;
+			int match_ping_time = obj.match_ping_time;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((Int32)match_ping_time, dest);
+			ProtoWriter.WriteInt32(match_ping_time, dest);
 		}
 		if(obj.latencySpecified)
 		{
-			int latency = (int)obj.latency;
+			int latency = obj.latency;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((Int32)latency, dest);
+			ProtoWriter.WriteInt32(latency, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.BotMatchingReason Read(CCC2.GS.Protocol.Response.BotMatchingReason obj, ProtoReader source)
 	{
@@ -175,21 +169,18 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.BotMatchingReason(), source);
-			int reson = (int)source.ReadInt32();
-			obj.reson = (int)reson;
+			obj.reson = source.ReadInt32();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.BotMatchingReason(), source);
-			int match_ping_time = (int)source.ReadInt32();
-			obj.match_ping_time = match_ping_time;
+			obj.match_ping_time = source.ReadInt32();
 			// Setting the flag on read lets Write send the field back out, keeping the optional
 			// field present across a round trip.
 			obj.match_ping_timeSpecified = true;
 			break;
 			case 3:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.BotMatchingReason(), source);
-			int latency = (int)source.ReadInt32();
-			obj.latency = latency;
+			obj.latency = source.ReadInt32();
 			obj.latencySpecified = true;
 			break;
 		}
@@ -203,10 +194,10 @@ sealed public partial class CCC2Serializer : TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.ClearBotPlayer), obj.GetType());
 		}
-		int actor_id = (int)obj.actor_id;
+		int actor_id = obj.actor_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)actor_id, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt32(actor_id, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.ClearBotPlayer Read(CCC2.GS.Protocol.Response.ClearBotPlayer obj, ProtoReader source)
 	{
@@ -220,8 +211,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ClearBotPlayer(), source);
-			int actor_id = (int)source.ReadInt32();
-			obj.actor_id = (int)actor_id;
+			obj.actor_id = source.ReadInt32();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ClearBotPlayer(), source);
@@ -234,23 +224,23 @@ sealed public partial class CCC2Serializer : TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.ContinuePlayDirect), obj.GetType());
 		}
-		long now_tick = (long)obj.now_tick;
+		long now_tick = obj.now_tick;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The tick values are 64-bit varints. Writing them with a 32-bit type would cut off large
 		// values.
-		ProtoWriter.WriteInt64((Int64)now_tick, dest);
-		float distance = (float)obj.distance;
+		ProtoWriter.WriteInt64(now_tick, dest);
+		float distance = obj.distance;
 		// distance is a float and uses the Fixed32 wire type, four bytes in little-endian order,
 		// instead of a varint. The matching Read uses ReadSingle.
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-		ProtoWriter.WriteSingle((Single)distance, dest);
-		int car_line = (int)obj.car_line;
+		ProtoWriter.WriteSingle(distance, dest);
+		int car_line = obj.car_line;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)car_line, dest);
-		long intro_tick = (long)obj.intro_tick;
+		ProtoWriter.WriteInt32(car_line, dest);
+		long intro_tick = obj.intro_tick;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64((Int64)intro_tick, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt64(intro_tick, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.ContinuePlayDirect Read(CCC2.GS.Protocol.Response.ContinuePlayDirect obj, ProtoReader source)
 	{
@@ -264,25 +254,21 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
-			long now_tick = (long)source.ReadInt64();
-			obj.now_tick = (long)now_tick;
+			obj.now_tick = source.ReadInt64();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
 			// ReadSingle expects the Fixed32 wire type that Write uses for field 2. If the writer
 			// and reader disagree on wire type, the read fails.
-			float distance = source.ReadSingle();
-			obj.distance = (float)distance;
+			obj.distance = source.ReadSingle();
 			break;
 			case 3:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
-			int car_line = (int)source.ReadInt32();
-			obj.car_line = (int)car_line;
+			obj.car_line = source.ReadInt32();
 			break;
 			case 4:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
-			long intro_tick = (long)source.ReadInt64();
-			obj.intro_tick = (long)intro_tick;
+			obj.intro_tick = source.ReadInt64();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
@@ -295,13 +281,13 @@ sealed public partial class CCC2Serializer : TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.EquipItemInfo), obj.GetType());
 		}
-		int equip_index = (int)obj.equip_index;
+		int equip_index = obj.equip_index;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)equip_index, dest);
-		int equip_cnt = (int)obj.equip_cnt;
+		ProtoWriter.WriteInt32(equip_index, dest);
+		int equip_cnt = obj.equip_cnt;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)equip_cnt, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt32(equip_cnt, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.EquipItemInfo Read(CCC2.GS.Protocol.Response.EquipItemInfo obj, ProtoReader source)
 	{
@@ -315,13 +301,11 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.EquipItemInfo(), source);
-			int equip_index = (int)source.ReadInt32();
-			obj.equip_index = (int)equip_index;
+			obj.equip_index = source.ReadInt32();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.EquipItemInfo(), source);
-			int equip_cnt = (int)source.ReadInt32();
-			obj.equip_cnt = (int)equip_cnt;
+			obj.equip_cnt = source.ReadInt32();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.EquipItemInfo(), source);
@@ -334,9 +318,9 @@ sealed public partial class CCC2Serializer : TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(CCC2.GS.Protocol.Response.Error), obj.GetType());
 		}
-		int code = (int)obj.code;
+		int code = obj.code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)code, dest);
+		ProtoWriter.WriteInt32(code, dest);
 		// reason is written only when reasonSpecified is true and the string is not null. If the
 		// flag is set but the string is null, nothing is written, and reading the result leaves
 		// reasonSpecified false.
@@ -346,10 +330,10 @@ sealed public partial class CCC2Serializer : TypeModel
 			if(reason != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				ProtoWriter.WriteString((string)reason, dest);
+				ProtoWriter.WriteString(reason, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.Error Read(CCC2.GS.Protocol.Response.Error obj, ProtoReader source)
 	{
@@ -363,8 +347,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.Error(), source);
-			int code = (int)source.ReadInt32();
-			obj.code = (int)code;
+			obj.code = source.ReadInt32();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.Error(), source);
@@ -387,27 +370,27 @@ sealed public partial class CCC2Serializer : TypeModel
 		}
 		// host_game_id is a 64-bit varint, while invite_id in field 4 is only 32-bit. The two must
 		// not be swapped on either side.
-		long host_game_id = (long)obj.host_game_id;
+		long host_game_id = obj.host_game_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64((Int64)host_game_id, dest);
+		ProtoWriter.WriteInt64(host_game_id, dest);
 		string host_nickname = obj.host_nickname;
 		// Both string fields, 2 and 3, are skipped when null and are otherwise written in field
 		// order.
 		if(host_nickname != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString((string)host_nickname, dest);
+			ProtoWriter.WriteString(host_nickname, dest);
 		}
 		string host_picture_url = obj.host_picture_url;
 		if(host_picture_url != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString((string)host_picture_url, dest);
+			ProtoWriter.WriteString(host_picture_url, dest);
 		}
-		int invite_id = (int)obj.invite_id;
+		int invite_id = obj.invite_id;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)invite_id, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt32(invite_id, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.FriendInvite Read(CCC2.GS.Protocol.Response.FriendInvite obj, ProtoReader source)
 	{
@@ -421,8 +404,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInvite(), source);
-			long host_game_id = (long)source.ReadInt64();
-			obj.host_game_id = (long)host_game_id;
+			obj.host_game_id = source.ReadInt64();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInvite(), source);
@@ -436,8 +418,7 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 4:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInvite(), source);
-			int invite_id = (int)source.ReadInt32();
-			obj.invite_id = (int)invite_id;
+			obj.invite_id = source.ReadInt32();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInvite(), source);
@@ -452,13 +433,13 @@ sealed public partial class CCC2Serializer : TypeModel
 		}
 		// guest_game_id is always written, as a 64-bit varint in field 1, with is_success
 		// following in field 2.
-		long guest_game_id = (long)obj.guest_game_id;
+		long guest_game_id = obj.guest_game_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64((Int64)guest_game_id, dest);
-		bool is_success = (bool)obj.is_success;
+		ProtoWriter.WriteInt64(guest_game_id, dest);
+		bool is_success = obj.is_success;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(is_success, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static CCC2.GS.Protocol.Response.FriendInviteResult Read(CCC2.GS.Protocol.Response.FriendInviteResult obj, ProtoReader source)
 	{
@@ -472,13 +453,11 @@ sealed public partial class CCC2Serializer : TypeModel
 			break;
 			case 1:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInviteResult(), source);
-			long guest_game_id = (long)source.ReadInt64();
-			obj.guest_game_id = (long)guest_game_id;
+			obj.guest_game_id = source.ReadInt64();
 			break;
 			case 2:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInviteResult(), source);
-			bool is_success = (bool)source.ReadBoolean();
-			obj.is_success = (bool)is_success;
+			obj.is_success = source.ReadBoolean();
 			break;
 		}
 		if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInviteResult(), source);
@@ -493,24 +472,24 @@ sealed public partial class CCC2Serializer : TypeModel
 		}
 		// Every field in this ack is written on every call, false and zero included. There are no
 		// Specified flags to skip any of them.
-		bool result = (bool)obj.result;
+		bool result = obj.result;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(result, dest);
-		bool is_transfer_server = (bool)obj.is_transfer_server;
+		bool is_transfer_server = obj.is_transfer_server;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(is_transfer_server, dest);
-		long waitingroom_id = (long)obj.waitingroom_id;
+		long waitingroom_id = obj.waitingroom_id;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt64((Int64)waitingroom_id, dest);
+		ProtoWriter.WriteInt64(waitingroom_id, dest);
 		// transfer_server_ip is carried as a 32-bit int, so it is sent as a signed varint. Values
 		// with the top bit set are negative and take ten bytes on the wire.
-		int transfer_server_ip = (int)obj.transfer_server_ip;
+		int transfer_server_ip = obj.transfer_server_ip;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)transfer_server_ip, dest);
+		ProtoWriter.WriteInt32(transfer_server_ip, dest);
 		// The port is sent with the same Int32 varint encoding as the other int fields.
-		int transfer_server_port = (int)obj.transfer_server_port;
+		int transfer_server_port = obj.transfer_server_port;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((Int32)transfer_server_port, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.WriteInt32(transfer_server_port, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
