@@ -16,9 +16,9 @@
         // An unknown key, including a negative one or anything above 65, returns null instead of
         // throwing. Callers must handle a null result.
         default: return null;
-        // The enumeration goes through _0 because a boxed enum cannot be cast straight from a null
-        // value.
-        case 0: return _0(value, source);
+        // The enumeration goes through ReadBoxedMessageType because a boxed enum cannot be cast
+        // straight from a null value.
+        case 0: return ReadBoxedMessageType(value, source);
         case 1: return Read((global::CCC2.GS.Protocol.Request)value, source);
         case 2: return Read((global::CCC2.GS.Protocol.Request.AuthPeer)value, source);
         case 3: return Read((global::CCC2.GS.Protocol.Request.AutoNotice)value, source);
@@ -91,7 +91,7 @@
     /// the member whose underlying value is 0, before reading. For example, a null value with a
     /// stream holding 3 still yields the MessageType whose value is 3.
     /// </summary>
-    internal static object _0(object value, ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedMessageType(object value, ProtoBuf.ProtoReader source)
     {
       return Read(value == null ? default(MessageType) : (MessageType)value, source);
     }

@@ -204,9 +204,9 @@ using System.Collections.Generic;
             // The nested message uses the length-delimited wire type. StartSubItem and EndSubItem
             // frame its bytes with their length. The token returned by StartSubItem must go back
             // to the matching EndSubItem, in nesting order.
-            var tmp2 = ProtoWriter.StartSubItem(obj.user_info, dest);
+            var token = ProtoWriter.StartSubItem(obj.user_info, dest);
             Write(obj.user_info, dest);
-            ProtoWriter.EndSubItem(tmp2, dest);
+            ProtoWriter.EndSubItem(token, dest);
             }
             if(obj.encrypted_key != null)
             {
@@ -234,11 +234,11 @@ using System.Collections.Generic;
                 case 3:
                 if(obj==null){obj=new global::CCC2.GS.Protocol.Request.TransferServer(); ProtoReader.NoteObject(obj, source);}
                 {
-                var tmp3 = ProtoReader.StartSubItem(source);
+                var token = ProtoReader.StartSubItem(source);
                 // The existing user_info is passed in, so a second field 3 merges into the same
                 // instance rather than replacing it. A null result does not overwrite it.
                 var userInfo = Read(obj.user_info, source);
-                ProtoReader.EndSubItem(tmp3, source);
+                ProtoReader.EndSubItem(token, source);
                 if(userInfo != null) obj.user_info = userInfo;
                 }
                 break;
@@ -264,12 +264,12 @@ using System.Collections.Generic;
             // A null list writes nothing, and so does an empty one. Each element is written as its
             // own field-1 record, so three items give three headers and three length-prefixed
             // bodies.
-            if(obj.actor_race_info!=null) foreach(var cur in obj.actor_race_info)
+            if(obj.actor_race_info!=null) foreach(var raceInfo in obj.actor_race_info)
             {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            var tmp1=ProtoWriter.StartSubItem(cur, dest);
-            Write(cur, dest);
-            ProtoWriter.EndSubItem(tmp1, dest);
+            var token=ProtoWriter.StartSubItem(raceInfo, dest);
+            Write(raceInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -291,7 +291,7 @@ using System.Collections.Generic;
                 // records is read in one pass. Any other header is left for the outer loop. Items
                 // are appended, so records that arrive later add to the collection instead of
                 // replacing it.
-                do{var tmp6=ProtoReader.StartSubItem(source); var item = Read((global::CCC2.GS.Protocol.Request.UpdateRaceInfo)null, source); ProtoReader.EndSubItem(tmp6, source); list.Add(item);}
+                do{var token=ProtoReader.StartSubItem(source); var item = Read((global::CCC2.GS.Protocol.Request.UpdateRaceInfo)null, source); ProtoReader.EndSubItem(token, source); list.Add(item);}
                 while(source.TryReadFieldHeader(lastField));
                 }
                 break;

@@ -229,14 +229,14 @@ public sealed partial class CCC2Serializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    PartsInfo current = enumerator.Current;
+                    PartsInfo part = enumerator.Current;
                     // Field numbers 16 and up need a two-byte tag: (16 << 3) | 2 = 130, which does
                     // not fit in one varint byte. Wire type String means length-delimited, and the
                     // sub-item token brackets the nested message so its length prefix can be
                     // written.
                     ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-                    token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
+                    token = ProtoWriter.StartSubItem(part, writer);
+                    Write(part, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -244,12 +244,11 @@ public sealed partial class CCC2Serializer : TypeModel
         System.Collections.Generic.List<EquipItemInfo> equip_item = obj.equip_item;
         if (equip_item != null)
         {
-            System.Collections.Generic.List<EquipItemInfo> list = equip_item;
-            foreach (EquipItemInfo current2 in list)
+            foreach (EquipItemInfo item in equip_item)
             {
                 ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-                token = ProtoWriter.StartSubItem(current2, writer);
-                Write(current2, writer);
+                token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -365,10 +364,10 @@ public sealed partial class CCC2Serializer : TypeModel
                         ProtoReader.NoteObject(obj = new PlayerInfo(), reader);
                     }
                     {
-                        string text2 = reader.ReadString();
-                        if (text2 != null)
+                        string text = reader.ReadString();
+                        if (text != null)
                         {
-                            obj.pic_url = text2;
+                            obj.pic_url = text;
                         }
                         continue;
                     }
