@@ -27,12 +27,12 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.AutomatchingCancel Read(CCC2.GS.Protocol.Response.AutomatchingCancel obj, ProtoReader source)
 	{
-		int num;
+		int field;
 		// Reads field headers until ReadFieldHeader returns zero or less, which marks the end of
 		// this message. Fields may arrive in any order, and a repeated field number overwrites the
 		// earlier value.
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			// The object is created lazily, on the first field, so a caller-supplied instance is
@@ -92,9 +92,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.AutoNotice Read(CCC2.GS.Protocol.Response.AutoNotice obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.AutoNotice(), source);
@@ -159,9 +159,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.BotMatchingReason Read(CCC2.GS.Protocol.Response.BotMatchingReason obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.BotMatchingReason(), source);
@@ -201,9 +201,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.ClearBotPlayer Read(CCC2.GS.Protocol.Response.ClearBotPlayer obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ClearBotPlayer(), source);
@@ -244,9 +244,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.ContinuePlayDirect Read(CCC2.GS.Protocol.Response.ContinuePlayDirect obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.ContinuePlayDirect(), source);
@@ -291,9 +291,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.EquipItemInfo Read(CCC2.GS.Protocol.Response.EquipItemInfo obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.EquipItemInfo(), source);
@@ -337,9 +337,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.Error Read(CCC2.GS.Protocol.Response.Error obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.Error(), source);
@@ -394,9 +394,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.FriendInvite Read(CCC2.GS.Protocol.Response.FriendInvite obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInvite(), source);
@@ -443,9 +443,9 @@ sealed public partial class CCC2Serializer : TypeModel
 	}
 	private static CCC2.GS.Protocol.Response.FriendInviteResult Read(CCC2.GS.Protocol.Response.FriendInviteResult obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-		switch(num)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		switch(field)
 		{
 			default:
 			if(obj == null) ProtoReader.NoteObject(obj = new CCC2.GS.Protocol.Response.FriendInviteResult(), source);
